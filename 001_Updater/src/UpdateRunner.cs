@@ -44,7 +44,7 @@ namespace Updater {
 						retries++;
 						isLocked = false;
 						try {
-							string fn = f.Substring(f.LastIndexOf("\\")+1);
+							string fn = Path.GetFileName(f);
 							// Skips the downloaded archive and this updater's own executable and
 							// config, which are in use while it runs.
 							if((fn != "c1live.zip") && (fn != "luu.2.exe") && (fn != "luu.2.exe.config") ) {

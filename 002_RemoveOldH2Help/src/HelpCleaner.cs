@@ -239,7 +239,7 @@ namespace _RemoveOldH2Help
 			// comes back as one string.
 			foreach (string s in args)
 			{
-				cmdStr = cmdStr + s + " ";
+				cmdStr = cmdStr + (cmdStr.Length > 0 ? " " : "") + s;
 			}
 			// With no arguments the path is empty, this call throws, and Main ends without
 			// returning a code.

@@ -1,0 +1,44 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Security;
+
+namespace Tests
+{
+	static class Util
+	{
+		public static string Bin => AppDomain.CurrentDomain.BaseDirectory;
+
+		public static string TempDir()
+		{
+			string d = Path.Combine(Path.GetTempPath(), "pdx" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(d);
+			return d;
+		}
+
+		// Writes a value the way Mono's file-backed registry keeps it under MONO_REGISTRY_PATH.
+		public static void RegValue(string regRoot, string key, string name, string value)
+		{
+			string dir = Path.Combine(regRoot, "LocalMachine", key.Replace('\\', '/').ToLowerInvariant());
+			Directory.CreateDirectory(dir);
+			string v = name == null ? "" : " name=\"" + name + "\"";
+			File.WriteAllText(Path.Combine(dir, "values.xml"),
+				"<values>\n<value" + v + " type=\"string\">" + SecurityElement.Escape(value) + "</value>\n</values>");
+		}
+
+		// Runs an exe under mono, as its users start it, and returns its exit code and output.
+		public static (int code, string output) Run(string exe, string args, string regRoot = null)
+		{
+			var psi = new ProcessStartInfo("mono", "\"" + exe + "\" " + args)
+			{ UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+			psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+			if (regRoot != null) psi.EnvironmentVariables["MONO_REGISTRY_PATH"] = regRoot;
+			using (var p = Process.Start(psi))
+			{
+				string output = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+				p.WaitForExit();
+				return (p.ExitCode, output);
+			}
+		}
+	}
+}
