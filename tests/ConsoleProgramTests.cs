@@ -50,5 +50,17 @@ namespace Tests
 			foreach (var f in gone) Assert.False(File.Exists(Path.Combine(dir, f)), f);
 			foreach (var f in kept) Assert.True(File.Exists(Path.Combine(dir, f)), f);
 		}
+	
+		[Fact]
+		public void T1_T2_WithoutTheIdeKeyDoNothing()
+		{
+			string exe = Path.Combine(Util.Bin, "InstallToolboxControls.exe");
+			foreach (var args in new[] { "-Install -Net x.dll", "-UnInstall -Asp x x.dll" })
+			{
+				var r = Util.Run(exe, args, Util.TempDir());
+				Assert.Equal(0, r.code);
+				Assert.Equal("", r.output.Trim());
+			}
+		}
 	}
 }
