@@ -9,6 +9,9 @@ namespace Tests
 	{
 		public static string Bin => AppDomain.CurrentDomain.BaseDirectory;
 
+		// HKLM of the test process itself (set in test.runsettings).
+		public static string Registry => Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH");
+
 		public static string TempDir()
 		{
 			string d = Path.Combine(Path.GetTempPath(), "pdx" + Guid.NewGuid().ToString("N"));
@@ -21,9 +24,8 @@ namespace Tests
 		{
 			string dir = Path.Combine(regRoot, "LocalMachine", key.Replace('\\', '/').ToLowerInvariant());
 			Directory.CreateDirectory(dir);
-			string v = name == null ? "" : " name=\"" + name + "\"";
 			File.WriteAllText(Path.Combine(dir, "values.xml"),
-				"<values>\n<value" + v + " type=\"string\">" + SecurityElement.Escape(value) + "</value>\n</values>");
+				"<values>\n<value name=\"" + name + "\" type=\"string\">" + SecurityElement.Escape(value) + "</value>\n</values>");
 		}
 
 		// Runs an exe under mono, as its users start it, and returns its exit code and output.

@@ -61,6 +61,21 @@ namespace SampleExplorer
                     }
                 }
             }
+            // Each subkey's default value names a folder; it is given a trailing separator for _getPaths.
+            private string[] _getKeyDirs(RegistryKey key)
+            {
+                ArrayList dirs = new ArrayList();
+                foreach (string name in key.GetSubKeyNames())
+                {
+                    using (RegistryKey sub = key.OpenSubKey(name))
+                    {
+                        string dir = sub == null ? null : sub.GetValue("") as string;
+                        if (dir != null && dir.Length > 0)
+                            dirs.Add(dir.EndsWith("\\") || dir.EndsWith("/") ? dir : dir + "\\");
+                    }
+                }
+                return (string[])dirs.ToArray(typeof(string));
+            }
             public string FileFilter
             {
                 get { return _fileFilter; }

@@ -850,7 +850,7 @@ namespace SampleExplorer
                     Image image = null;
                     try
                     {
-                        image = Image.FromFile(filepath);
+                        image = Image.FromStream(new MemoryStream(File.ReadAllBytes(filepath)));
                     }
                     catch
                     {
