@@ -53,7 +53,7 @@ namespace Tests
 			Assert.Equal(ContentAlignment.BottomRight, target.TextAlign);
 			Assert.Equal("after", target.Text);
 			Assert.Equal("Reset", clicked);
-			Assert.Single(drop.Items.OfType<ToolStripSeparator>().Where(s => drop.Items.IndexOf(s) == 1));
+			Assert.IsType<ToolStripSeparator>(drop.Items[1]);
 		}
 
 		[Fact]

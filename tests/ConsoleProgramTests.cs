@@ -46,7 +46,7 @@ namespace Tests
 
 			var r = Util.Run(Path.Combine(Util.Bin, "RemoveOldH2Help.exe"), "\"" + dir + "\"");
 
-			Assert.Equal(0, r.code);
+			Assert.True(r.code == 0, r.output);
 			foreach (var f in gone) Assert.False(File.Exists(Path.Combine(dir, f)), f);
 			foreach (var f in kept) Assert.True(File.Exists(Path.Combine(dir, f)), f);
 		}

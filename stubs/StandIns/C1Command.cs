@@ -1,0 +1,223 @@
+// Stand-in for C1.Win.C1Command: the nav bar, the topic bar and their parts, on WinForms controls.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace C1.Win.C1Command
+{
+	public enum VisualStyle { Custom, System, OfficeXP }
+
+	/// <summary>Panels stacked with one button each at the bottom; the selected panel fills the rest.</summary>
+	public class C1NavBar : Panel, ISupportInitialize
+	{
+		int selected;
+
+		public event EventHandler ButtonClick;
+
+		public int StackButtonCount { get; set; }
+		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyleBase { get; set; }
+
+		/// <summary>The index of the selected panel, in the order the panels were added.</summary>
+		public int SelectedButtonIndex
+		{
+			get { return selected; }
+			set { selected = value; PerformLayout(); }
+		}
+
+		C1NavBarPanel[] Panels()
+		{
+			var list = new System.Collections.Generic.List<C1NavBarPanel>();
+			foreach (Control c in Controls)
+				if (c is C1NavBarPanel p) list.Add(p);
+			return list.ToArray();
+		}
+
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			if (e.Control is C1NavBarPanel p)
+			{
+				Controls.Add(p.Button.button);
+				p.Button.button.Click += delegate
+				{
+					SelectedButtonIndex = Array.IndexOf(Panels(), p);
+					ButtonClick?.Invoke(this, EventArgs.Empty);
+				};
+			}
+		}
+
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			var panels = Panels();
+			int h = 26, top = ClientSize.Height - panels.Length * h;
+			for (int i = 0; i < panels.Length; i++)
+			{
+				panels[i].Button.button.SetBounds(0, top + i * h, ClientSize.Width, h);
+				panels[i].SetBounds(0, 0, ClientSize.Width, Math.Max(0, top));
+				panels[i].Visible = i == selected;
+			}
+			base.OnLayout(e);
+		}
+
+		public void BeginInit() { }
+		public void EndInit() { PerformLayout(); }
+	}
+
+	public class C1NavBarPanel : Panel
+	{
+		public C1NavBarPanel() { Button = new C1NavBarButton(); }
+
+		public C1NavBarButton Button { get; private set; }
+		public int ID { get; set; }
+	}
+
+	/// <summary>The button of a nav bar panel, shown by the nav bar.</summary>
+	public class C1NavBarButton
+	{
+		internal readonly Button button = new Button { TextImageRelation = TextImageRelation.ImageBeforeText };
+
+		public string Text { get { return button.Text; } set { button.Text = value; } }
+		public Image Image { get; set; }
+		public Image SmallImage { get { return button.Image; } set { button.Image = value; } }
+		public Color ImageTransparentColor { get; set; }
+	}
+
+	public class C1NavBarSectionHeader : Label
+	{
+		public C1NavBarSectionHeader()
+		{
+			BackColor = SystemColors.ControlDark;
+			ForeColor = SystemColors.ControlLightLight;
+			TextAlign = ContentAlignment.MiddleLeft;
+		}
+	}
+
+	public delegate void C1TopicBarClickEventHandler(object sender, C1TopicBarClickEventArgs e);
+
+	public class C1TopicBarClickEventArgs : EventArgs
+	{
+		public C1TopicBarClickEventArgs(C1TopicPage page, C1TopicLink link) { Page = page; Link = link; }
+		public C1TopicPage Page { get; private set; }
+		public C1TopicLink Link { get; private set; }
+	}
+
+	/// <summary>Pages of links: each page shows its title and its links one under another.</summary>
+	public class C1TopicBar : Panel, ISupportInitialize
+	{
+		public C1TopicBar()
+		{
+			AutoScroll = true;
+			BackColor = SystemColors.Window;
+			Pages = new C1TopicPageCollection(this);
+		}
+
+		public event C1TopicBarClickEventHandler LinkClick;
+
+		public C1TopicPageCollection Pages { get; private set; }
+		public ImageList ImageList { get; set; }
+		public Padding PagePadding { get; set; }
+		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyleBase { get; set; }
+
+		/// <summary>The first link with that text, or null.</summary>
+		public C1TopicLink FindLink(string text)
+		{
+			foreach (C1TopicPage p in Pages)
+				foreach (C1TopicLink l in p.Links)
+					if (l.Text == text) return l;
+			return null;
+		}
+
+		internal void Rebuild()
+		{
+			SuspendLayout();
+			Controls.Clear();
+			int y = PagePadding.Top;
+			foreach (C1TopicPage page in Pages)
+			{
+				var title = new Label { Text = page.Text, Font = new Font(Font, FontStyle.Bold), AutoSize = true, Location = new Point(PagePadding.Left, y) };
+				Controls.Add(title);
+				y += 22;
+				foreach (C1TopicLink link in page.Links)
+				{
+					var ui = new LinkLabel { Text = link.Text, AutoSize = true, Location = new Point(PagePadding.Left + 8, y), Tag = link };
+					C1TopicPage p = page;
+					C1TopicLink l = link;
+					ui.LinkClicked += delegate { LinkClick?.Invoke(this, new C1TopicBarClickEventArgs(p, l)); };
+					Controls.Add(ui);
+					y += 20;
+				}
+				y += PagePadding.Bottom;
+			}
+			ResumeLayout();
+		}
+
+		public void BeginInit() { }
+		public void EndInit() { Rebuild(); }
+	}
+
+	public class C1TopicPageCollection : Collection<C1TopicPage>
+	{
+		readonly C1TopicBar bar;
+
+		internal C1TopicPageCollection(C1TopicBar bar) { this.bar = bar; }
+
+		protected override void InsertItem(int index, C1TopicPage item)
+		{
+			base.InsertItem(index, item);
+			item.bar = bar;
+			bar.Rebuild();
+		}
+	}
+
+	public class C1TopicPage
+	{
+		internal C1TopicBar bar;
+
+		public C1TopicPage() { Links = new C1TopicLinkCollection(this); }
+
+		public string Text { get; set; }
+		public ImageList ImageList { get; set; }
+		public C1TopicLinkCollection Links { get; private set; }
+		public int Index { get { return bar == null ? -1 : bar.Pages.IndexOf(this); } }
+
+		internal void Changed() { bar?.Rebuild(); }
+	}
+
+	public class C1TopicLinkCollection : Collection<C1TopicLink>
+	{
+		readonly C1TopicPage page;
+
+		internal C1TopicLinkCollection(C1TopicPage page) { this.page = page; }
+
+		protected override void InsertItem(int index, C1TopicLink item)
+		{
+			base.InsertItem(index, item);
+			item.page = page;
+			page.Changed();
+		}
+
+		protected override void ClearItems()
+		{
+			base.ClearItems();
+			page.Changed();
+		}
+	}
+
+	public class C1TopicLink
+	{
+		internal C1TopicPage page;
+		string text;
+
+		public C1TopicLink() { }
+		public C1TopicLink(string text) { this.text = text; }
+
+		public string Text { get { return text; } set { text = value; page?.Changed(); } }
+		public int ImageIndex { get; set; }
+		public object Tag { get; set; }
+		public int Index { get { return page == null ? -1 : page.Links.IndexOf(this); } }
+	}
+}
