@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Security;
 
 namespace Tests
@@ -11,6 +12,17 @@ namespace Tests
 
 		// HKLM of the test process itself (set in test.runsettings).
 		public static string Registry => Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH");
+
+		// xunit's test domain has the output folder as its base without the trailing separator that a
+		// program's own domain has, and which the code joins file names to.
+		public static void ProgramBase()
+		{
+			var domain = AppDomain.CurrentDomain;
+			if (domain.BaseDirectory.EndsWith("/")) return;
+			const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+			object setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", flags).GetValue(domain);
+			setup.GetType().GetField("application_base", flags).SetValue(setup, domain.BaseDirectory + "/");
+		}
 
 		public static string TempDir()
 		{

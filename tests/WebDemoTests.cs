@@ -1,0 +1,57 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using C1.Demo;
+using Xunit;
+
+namespace Tests
+{
+	public class WebDemoTests
+	{
+		public WebDemoTests() { Util.ProgramBase(); }
+
+		internal static int FreePort()
+		{
+			var l = new TcpListener(IPAddress.Loopback, 0);
+			l.Start();
+			int port = ((IPEndPoint)l.LocalEndpoint).Port;
+			l.Stop();
+			return port;
+		}
+
+		internal static string WaitFor(string url)
+		{
+			for (int i = 0; ; i++)
+				try { return new WebClient().DownloadString(url); }
+				catch (WebException) when (i < 100) { Thread.Sleep(100); }
+		}
+
+		internal static void StopServer()
+		{
+			var server = (Process)typeof(WebServer).GetField("server", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(WebServer.Instance);
+			if (server != null && !server.HasExited) server.Kill();
+		}
+
+		[Fact]
+		public void P11_WebDemoCodeComesFromTheLocalSite()
+		{
+			int port = FreePort();
+			WebServer.Instance.Initialize("http://localhost", port, "http://remote.invalid", "/PritaDex");
+			try
+			{
+				using (var form = new C1WebDemoForm { Tag = "/PritaDex/Sample.aspx" })
+				{
+					string url = WebServer.Instance.ValidateUrl("/PritaDex/Sample.aspx");
+					Assert.Equal("http://localhost:" + port + "/PritaDex/Sample.aspx", url);
+					Assert.Contains("__C1Description", WaitFor(url));
+					Assert.Contains("partial class Sample", form.DemoCode);
+					Assert.Contains("<%@ Page", form.DemoDesign);
+				}
+			}
+			finally { StopServer(); }
+		}
+	}
+}
