@@ -601,6 +601,7 @@ namespace PritaDex
                 string[] cmds = { "Reset" };
 				ActionListDropDown dropdown = new ActionListDropDown(Container, demo.DemoProperties, cmds);
 				dropdown.LinkClicked += new LinkClickedEventHandler(dropdown_LinkClicked);
+				c1DevToolFilter1.DropDownButton.DropDown = dropdown;
 			}
 		}
 

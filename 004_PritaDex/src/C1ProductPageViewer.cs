@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using C1.Win.C1Command;
-using C1.Win.C1Tree;
 
 namespace PritaDex
 {
@@ -126,8 +125,9 @@ namespace PritaDex
                 url = r["url"].ToString();
             }
 
-            // This needs product.html to be loaded and to define SetProduct.
-            viewer.Document.InvokeScript("SetProduct", new object[] { tag, sum, url });
+            // This needs product.html to be loaded and to define SetProduct; without an HTML
+            // engine (Mono) there is no document to call.
+            if (viewer.Document != null) viewer.Document.InvokeScript("SetProduct", new object[] { tag, sum, url });
         }
 
         public string Caption

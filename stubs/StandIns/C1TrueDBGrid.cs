@@ -76,7 +76,8 @@ namespace C1.Win.C1TrueDBGrid
 			set
 			{
 				if (value >= 0 && value < Rows.Count && Columns.Count > 0 && Rows[value].Visible)
-					CurrentCell = Rows[value].Cells[Math.Max(0, CurrentCell == null ? 0 : CurrentCell.ColumnIndex)];
+					try { CurrentCell = Rows[value].Cells[Math.Max(0, CurrentCell == null ? 0 : CurrentCell.ColumnIndex)]; }
+					catch (ArgumentOutOfRangeException) { } // Mono's DataGridView fails to move before its rows are laid out.
 			}
 		}
 

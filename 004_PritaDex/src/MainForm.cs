@@ -1,0 +1,114 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using C1.Demo;
+
+namespace PritaDex
+{
+	/// <summary>
+	/// The main window: one navigation view at a time, its browser on the left and its viewer on
+	/// the right, picked from the toolbar; the status strip shows the view's status text.
+	/// </summary>
+	[ComVisible(true)]
+	public class MainForm : Form, INavigationHost
+	{
+		private ToolStrip toolStrip = new ToolStrip();
+		private SplitContainer split = new SplitContainer();
+		private StatusStrip statusStrip = new StatusStrip();
+		private ToolStripStatusLabel statusLabel = new ToolStripStatusLabel();
+		private INavigationView netView, aspNetView, toolsView, current;
+
+		public MainForm()
+		{
+			Properties.Settings settings = Properties.Settings.Default;
+			WebServer.Instance.Initialize(settings.LocalHost, settings.LocalPort, settings.RemoteHost, settings.VirtualPath);
+
+			this.Text = "PritaDex";
+			this.ClientSize = new System.Drawing.Size(1000, 680);
+			split.Dock = DockStyle.Fill;
+			split.SplitterDistance = 260;
+			statusLabel.Spring = true;
+			statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			statusStrip.Items.Add(statusLabel);
+			toolStrip.Items.Add(".NET Demos", null, delegate { ExecuteCommand("net"); });
+			toolStrip.Items.Add("ASP.NET Demos", null, delegate { ExecuteCommand("aspnet"); });
+			toolStrip.Items.Add("Tools", null, delegate { ExecuteCommand("tools"); });
+			this.Controls.AddRange(new Control[] { split, toolStrip, statusStrip });
+
+			netView = new DemoView(this, C1PlatformEnum.Net);
+			aspNetView = new DemoView(this, C1PlatformEnum.AspNet);
+			toolsView = new GenericView(this);
+			foreach (INavigationView v in new INavigationView[] { netView, aspNetView, toolsView })
+				v.CategoryFilterChanged += new EventHandler(view_CategoryFilterChanged);
+			ShowView(netView);
+		}
+
+		public string StatusText
+		{
+			get { return statusLabel.Text; }
+			set { statusLabel.Text = value; }
+		}
+
+		/// <summary>
+		/// A control already in its place stays there.
+		/// </summary>
+		public void Attach(Control browser, Control viewer)
+		{
+			Place(split.Panel1, browser);
+			Place(split.Panel2, viewer);
+		}
+
+		private static void Place(Control panel, Control c)
+		{
+			if (c != null && c.Parent == panel) return;
+			panel.Controls.Clear();
+			if (c == null) return;
+			c.Dock = DockStyle.Fill;
+			panel.Controls.Add(c);
+		}
+
+		public void Detach()
+		{
+			split.Panel1.Controls.Clear();
+			split.Panel2.Controls.Clear();
+		}
+
+		/// <summary>
+		/// Shows the view that id names: "net", "aspnet" or "tools".
+		/// </summary>
+		public void ExecuteCommand(string id)
+		{
+			switch (id)
+			{
+				case "net": ShowView(netView); break;
+				case "aspnet": ShowView(aspNetView); break;
+				case "tools": ShowView(toolsView); break;
+			}
+		}
+
+		public void VisitUrl(string url)
+		{
+			Process.Start(url);
+		}
+
+		private void ShowView(INavigationView view)
+		{
+			if (current != null)
+			{
+				current.Hide();
+				current.Stop();
+			}
+			current = view;
+			view.Show();
+			view.UpdateStatus();
+		}
+
+		private void view_CategoryFilterChanged(object sender, EventArgs e)
+		{
+			INavigationView source = (INavigationView)sender;
+			foreach (INavigationView v in new INavigationView[] { netView, aspNetView, toolsView })
+				if (v != source) v.Category = source.Category;
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PritaDex
+{
+	/// <summary>
+	/// Captures what a control shows.
+	/// </summary>
+	public static class ScreenCapture
+	{
+		public static Bitmap GetControlImage(Control c)
+		{
+			Bitmap bmp = new Bitmap(System.Math.Max(1, c.Width), System.Math.Max(1, c.Height));
+			c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+			return bmp;
+		}
+	}
+
+	/// <summary>
+	/// Shows a demo's stored screenshot.
+	/// </summary>
+	public class ReplaceImage : Form
+	{
+		public ReplaceImage(Image img)
+		{
+			PictureBox pb = new PictureBox();
+			pb.Dock = DockStyle.Fill;
+			pb.SizeMode = PictureBoxSizeMode.Zoom;
+			pb.Image = img;
+			this.Controls.Add(pb);
+			this.ClientSize = img.Size;
+			this.Text = "Screenshot";
+		}
+	}
+}
