@@ -14,7 +14,6 @@ namespace Tests
 
 		public PritaDexTests()
 		{
-			Util.ProgramBase();
 			main = new MainForm();
 			main.Show();
 		}
@@ -86,6 +85,68 @@ namespace Tests
 			Button("Stop").PerformClick();
 			Assert.False(Tree.IsPlaying);
 			Assert.True(Button("Next").Enabled);
+		}
+
+		[Fact]
+		public void P5_HelpPaneListsLoadsSelectsSyncsAndCloses()
+		{
+			main.ExecuteCommand("help");
+			var help = DemoTests.All(main).OfType<C1HelpViewer>().Single();
+			var toc = DemoTests.All(help).OfType<TreeView>().Single();
+			Assert.True(help.Visible);
+			Assert.Equal(new[] { "Getting Started", "Demos", "Release Notes" }, toc.Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+			toc.Nodes[0].Expand();
+			Assert.Equal(new[] { "Browsing the Demos", "Running a Demo" }, toc.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+			toc.SelectedNode = toc.Nodes[0].Nodes[1];
+			Assert.Equal("http://helpcentral.example/docs/Help.xml/running.htm", help.NodeUrl);
+
+			help.SyncToc("http://helpcentral.example/docs/Help.xml/nfl2006.htm");
+			Assert.Equal("Demos > NFL 2006 Schedule".Replace(" > ", toc.PathSeparator), toc.SelectedNode.FullPath);
+
+			var strip = DemoTests.All(help).OfType<ToolStrip>().Single();
+			typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(strip, new object[] { new ToolStripItemClickedEventArgs(strip.Items.OfType<ToolStripButton>().Single()) });
+			Assert.False(help.Visible);
+			Assert.True(help.IsClosed);
+		}
+
+		[Fact]
+		public void P6_ToolsViewShowsPickedCategoryAndProduct()
+		{
+			main.ExecuteCommand("tools");
+			var picker = DemoTests.All(main).OfType<C1DevToolPicker>().Single();
+			DemoTests.All(picker).OfType<ComboBox>().Single().SelectedItem = "Grids";
+			DemoTests.All(picker).OfType<ListBox>().Single().SelectedItem = "True DBGrid";
+			var text = DemoTests.All(main).OfType<TextBox>().Single(t => t.Multiline);
+			Assert.Equal("Category: Grids\r\nProduct: True DBGrid", text.Text);
+
+			main.ExecuteCommand("net");
+			Assert.Equal(new[] { "True DBGrid", "True DBGrid > Grid Schedule" }, Paths(Tree.TreeView.Nodes));
+		}
+
+		[Fact]
+		public void P8_CaptureWritesScreenshotAndReadmeOfTheDemo()
+		{
+			string zip = System.IO.Path.Combine(Util.Bin, "PritaDex.zip");
+			System.IO.File.Delete(zip);
+			Tree.TreeView.SelectedNode = Node("Menus and Toolbars > NavBar and TopicBar > NFL 2006 Schedule");
+			typeof(C1NavigationTree).GetMethod("buttonCapture_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tree, new object[] { null, EventArgs.Empty });
+
+			using (var archive = System.IO.Compression.ZipFile.OpenRead(zip))
+			{
+				string path = "Menus and Toolbars/NavBar and TopicBar/NFL 2006 Schedule/";
+				Assert.True(archive.GetEntry(path + "screenshot.png").Length > 0);
+				using (var r = new System.IO.StreamReader(archive.GetEntry(path + "readme.txt").Open()))
+					Assert.Equal(((C1DemoForm)Tree.Tag).DemoDescription, r.ReadToEnd());
+			}
+		}
+
+		[Fact]
+		public void P9_VersionLabelShowsBuildAndClickOnce()
+		{
+			var label = DemoTests.All(main).OfType<C1VersionLabel>().Single();
+			Assert.Equal("Build: " + Assembly.GetEntryAssembly().GetName().Version + "\r\nClickOnce: No", label.Text);
 		}
 	}
 }

@@ -8,20 +8,20 @@ namespace Tests
 {
 	static class Util
 	{
-		public static string Bin => AppDomain.CurrentDomain.BaseDirectory;
+		public static readonly string Bin = Path.GetDirectoryName(typeof(Util).Assembly.Location);
 
 		// HKLM of the test process itself (set in test.runsettings).
 		public static string Registry => Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH");
 
-		// xunit's test domain has the output folder as its base without the trailing separator that a
-		// program's own domain has, and which the code joins file names to.
-		public static void ProgramBase()
+		// The tests run in the test host's own domain, whose base is the host's folder: it is set to
+		// the output folder, with the trailing separator that a program's own base has and which
+		// the code joins file names to.
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void ProgramBase()
 		{
-			var domain = AppDomain.CurrentDomain;
-			if (domain.BaseDirectory.EndsWith("/")) return;
 			const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
-			object setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", flags).GetValue(domain);
-			setup.GetType().GetField("application_base", flags).SetValue(setup, domain.BaseDirectory + "/");
+			object setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", flags).GetValue(AppDomain.CurrentDomain);
+			setup.GetType().GetField("application_base", flags).SetValue(setup, Bin + "/");
 		}
 
 		public static string TempDir()
@@ -55,4 +55,10 @@ namespace Tests
 			}
 		}
 	}
+}
+
+namespace System.Runtime.CompilerServices
+{
+	[AttributeUsage(AttributeTargets.Method)]
+	sealed class ModuleInitializerAttribute : Attribute { }
 }

@@ -11,7 +11,6 @@ namespace Tests
 {
 	public class WebDemoTests
 	{
-		public WebDemoTests() { Util.ProgramBase(); }
 
 		internal static int FreePort()
 		{

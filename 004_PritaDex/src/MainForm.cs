@@ -17,6 +17,7 @@ namespace PritaDex
 		private SplitContainer split = new SplitContainer();
 		private StatusStrip statusStrip = new StatusStrip();
 		private ToolStripStatusLabel statusLabel = new ToolStripStatusLabel();
+		private C1HelpViewer helpViewer = new C1HelpViewer();
 		private INavigationView netView, aspNetView, toolsView, current;
 
 		public MainForm()
@@ -34,7 +35,14 @@ namespace PritaDex
 			toolStrip.Items.Add(".NET Demos", null, delegate { ExecuteCommand("net"); });
 			toolStrip.Items.Add("ASP.NET Demos", null, delegate { ExecuteCommand("aspnet"); });
 			toolStrip.Items.Add("Tools", null, delegate { ExecuteCommand("tools"); });
-			this.Controls.AddRange(new Control[] { split, toolStrip, statusStrip });
+			toolStrip.Items.Add("Help", null, delegate { ExecuteCommand("help"); });
+			helpViewer.Text = "Help";
+			helpViewer.Dock = DockStyle.Right;
+			helpViewer.Width = 260;
+			helpViewer.Visible = false;
+			helpViewer.AfterSelect += new TreeViewEventHandler(helpViewer_AfterSelect);
+			helpViewer.Closed += new EventHandler(helpViewer_Closed);
+			this.Controls.AddRange(new Control[] { split, helpViewer, new C1VersionLabel(), toolStrip, statusStrip });
 
 			netView = new DemoView(this, C1PlatformEnum.Net);
 			aspNetView = new DemoView(this, C1PlatformEnum.AspNet);
@@ -75,7 +83,7 @@ namespace PritaDex
 		}
 
 		/// <summary>
-		/// Shows the view that id names: "net", "aspnet" or "tools".
+		/// Shows the view that id names: "net", "aspnet" or "tools"; "help" shows the help pane.
 		/// </summary>
 		public void ExecuteCommand(string id)
 		{
@@ -84,12 +92,34 @@ namespace PritaDex
 				case "net": ShowView(netView); break;
 				case "aspnet": ShowView(aspNetView); break;
 				case "tools": ShowView(toolsView); break;
+				case "help":
+					// The table of contents is the entry Help.xml of C1HelpFiles.zip beside the program.
+					helpViewer.XmlFile = "Help.xml";
+					helpViewer.Visible = true;
+					break;
 			}
 		}
 
 		public void VisitUrl(string url)
 		{
-			Process.Start(url);
+			try
+			{
+				Process.Start(url);
+			}
+			catch (Exception ex)
+			{
+				StatusText = string.Format("{0}: {1}", url, ex.Message);
+			}
+		}
+
+		private void helpViewer_AfterSelect(object sender, TreeViewEventArgs e)
+		{
+			VisitUrl(helpViewer.NodeUrl);
+		}
+
+		private void helpViewer_Closed(object sender, EventArgs e)
+		{
+			helpViewer.Visible = false;
 		}
 
 		private void ShowView(INavigationView view)
