@@ -52,6 +52,9 @@ namespace C1.Demo {
 			_eventService = new C1EventBindingService(_optionServices);
 			ServiceContainer.AddService(serviceType, _eventService);
 
+			serviceType = typeof(IResourceService);
+			ServiceContainer.AddService(serviceType, new ResourceServiceProvider((IDesignerHost)GetService(typeof(IDesignerHost))));
+
 			// Initiate the designer load process.
 			_designerLoader = new C1DesignerLoader();
 			// BeginLoad calls Parse on the loader, so every service above has to be registered
@@ -60,9 +63,9 @@ namespace C1.Demo {
 		}
 
 		/// <summary>
-		/// Compiles the saved source at path into a library, builds its form through the
-		/// constructor taking an IDesignerHost, and moves that form's controls onto the root form
-		/// of this surface.
+		/// Compiles the saved source at path into a library, builds its form through its public
+		/// parameterless constructor, and moves that form's controls onto the root form of this
+		/// surface.
 		/// </summary>
 		public void Load(string path) {
 			Assembly assembly = _designerLoader.LoadDesigner(path);
@@ -73,8 +76,8 @@ namespace C1.Demo {
 
 			IDesignerHost host = GetService(typeof(IDesignerHost)) as IDesignerHost;
 
-			Type[] paramTypes = {typeof(IDesignerHost)};
-			object[] param = {host};
+			Type[] paramTypes = Type.EmptyTypes;
+			object[] param = new object[0];
 
 			// Get designer
 			Type t = assembly.GetTypes()[0];
@@ -153,6 +156,19 @@ namespace C1.Demo {
 		/// current host.
 		/// </summary>
 		protected override void Write(CodeCompileUnit unit) {
+			// Mono's loader parses again on every flush and puts the serialized class in place of
+			// the generator's; the generator's class takes its place back, with the serialized
+			// fields and InitializeComponent.
+			CodeNamespace ns = unit.Namespaces[0];
+			CodeTypeDeclaration generated = (CodeTypeDeclaration)unit.UserData["Class"];
+			if (!ns.Types.Contains(generated)) {
+				generated.Members.Remove((CodeTypeMember)unit.UserData["InitializeComponent"]);
+				foreach (CodeTypeMember m in ns.Types[0].Members) {
+					generated.Members.Add(m);
+					if (m.Name == "InitializeComponent") unit.UserData["InitializeComponent"] = m;
+				}
+				ns.Types[0] = generated;
+			}
 			IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
 			C1CodeGenerator.UpdateCodeCompileUnit(unit, host);
 			codeCompileUnit = unit;
@@ -343,8 +359,8 @@ namespace C1.Demo {
 		}
 
 		/// <summary>
-		/// Compiles the saved source at path into C1Designer.dll with its sibling .resx embedded.
-		/// The .resx must exist beside the source. Returns null on compile errors.
+		/// Compiles the saved source at path into C1Designer.dll with its sibling .resx, if any,
+		/// embedded. Returns null on compile errors.
 		/// </summary>
 		public Assembly LoadDesigner(string path) {
 			CompilerParameters cp = new CompilerParameters();
@@ -360,9 +376,12 @@ namespace C1.Demo {
 			string rt = Path.Combine(Path.GetDirectoryName(designer), cp.MainClass + ".resources");
 			ResXResourceReader rxsr = new ResXResourceReader(resx);
 			IResourceWriter rw = new ResourceWriter(rt);
+			// Build writes the .resx only when the design has resources.
+			if (File.Exists(resx)) {
 			rxsr.GetEnumerator();
 			foreach (System.Collections.DictionaryEntry de in rxsr) {
 				rw.AddResource(de.Key.ToString(), de.Value);
+			}
 			}
 			rxsr.Close();
 			rw.Close();
