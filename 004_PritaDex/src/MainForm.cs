@@ -35,6 +35,7 @@ namespace PritaDex
 			toolStrip.Items.Add(".NET Demos", null, delegate { ExecuteCommand("net"); });
 			toolStrip.Items.Add("ASP.NET Demos", null, delegate { ExecuteCommand("aspnet"); });
 			toolStrip.Items.Add("Tools", null, delegate { ExecuteCommand("tools"); });
+			toolStrip.Items.Add("Designer", null, delegate { ExecuteCommand("designer"); });
 			toolStrip.Items.Add("Help", null, delegate { ExecuteCommand("help"); });
 			helpViewer.Text = "Help";
 			helpViewer.Dock = DockStyle.Right;
@@ -83,7 +84,7 @@ namespace PritaDex
 		}
 
 		/// <summary>
-		/// Shows the view that id names: "net", "aspnet" or "tools"; "help" shows the help pane.
+		/// Shows the view that id names: "net", "aspnet" or "tools"; "designer" opens the designer window and "help" shows the help pane.
 		/// </summary>
 		public void ExecuteCommand(string id)
 		{
@@ -92,6 +93,7 @@ namespace PritaDex
 				case "net": ShowView(netView); break;
 				case "aspnet": ShowView(aspNetView); break;
 				case "tools": ShowView(toolsView); break;
+				case "designer": new C1DesignerForm().Show(this); break;
 				case "help":
 					// The table of contents is the entry Help.xml of C1HelpFiles.zip beside the program.
 					helpViewer.XmlFile = "Help.xml";
