@@ -170,8 +170,8 @@ namespace C1.Demo {
                 // The direct cast throws InvalidCastException when e is not
                 // EmployeesCalculateColumnEventArgs. Because it sits inside this branch, a
                 // mismatched e is cast only when the condition holds.
-                if ((this.bb != null)) {
-                    this.bb(this, ((EmployeesCalculateColumnEventArgs)(e)));
+                if ((this.CalculateColumnEvent != null)) {
+                    this.CalculateColumnEvent(this, ((EmployeesCalculateColumnEventArgs)(e)));
                 }
                 // Base handling runs after the branch above, so it sees any values written into e
                 // there. Moving this call first would reverse that order.
@@ -192,8 +192,8 @@ namespace C1.Demo {
             ///</summary>
             protected override void OnRowChanging(global::C1.C1DataExtender.C1ViewRowChangeEventArgs e) {
                 // The cast to EmployeesRowChangeEventArgs is evaluated only when this branch runs.
-                if ((this.bc != null)) {
-                    this.bc(this, ((EmployeesRowChangeEventArgs)(e)));
+                if ((this.RowChangingEvent != null)) {
+                    this.RowChangingEvent(this, ((EmployeesRowChangeEventArgs)(e)));
                 }
                 // As in OnCalculateColumn, base handling comes second and sees e as left by the
                 // branch above.
@@ -206,8 +206,8 @@ namespace C1.Demo {
             protected override void OnRowChanged(global::C1.C1DataExtender.C1ViewRowChangeEventArgs e) {
                 // This uses the same argument type as OnRowChanging, so both casts depend on one
                 // factory.
-                if ((this.bd != null)) {
-                    this.bd(this, ((EmployeesRowChangeEventArgs)(e)));
+                if ((this.RowChangedEvent != null)) {
+                    this.RowChangedEvent(this, ((EmployeesRowChangeEventArgs)(e)));
                 }
                 // Base handling follows the typed step, so the typed step runs before the base
                 // once the change has been made.
@@ -227,8 +227,8 @@ namespace C1.Demo {
             ///</summary>
             protected override void OnColumnChanging(global::C1.C1DataExtender.C1ViewColumnChangeEventArgs e) {
                 // This cast is valid when e comes from CreateCrudeColumnChangeEventArgs below.
-                if ((this.be != null)) {
-                    this.be(this, ((EmployeesColumnChangeEventArgs)(e)));
+                if ((this.ColumnChangingEvent != null)) {
+                    this.ColumnChangingEvent(this, ((EmployeesColumnChangeEventArgs)(e)));
                 }
                 // Base handling follows, after anything the branch above did to e.
                 base.OnColumnChanging(e);
@@ -238,8 +238,8 @@ namespace C1.Demo {
             ///Wraps call to base typed view ColumnChanged to raise event with typed event argument. 
             ///</summary>
             protected override void OnColumnChanged(global::C1.C1DataExtender.C1ViewColumnChangeEventArgs e) {
-                if ((this.bf != null)) {
-                    this.bf(this, ((EmployeesColumnChangeEventArgs)(e)));
+                if ((this.ColumnChangedEvent != null)) {
+                    this.ColumnChangedEvent(this, ((EmployeesColumnChangeEventArgs)(e)));
                 }
                 // Base handling runs after the typed step, matching the order of every other
                 // handler in this view.
@@ -260,8 +260,8 @@ namespace C1.Demo {
             ///</summary>
             protected override void OnRowAddNew(global::C1.C1DataExtender.C1ViewRowAddNewEventArgs e) {
                 // The cast is valid when e comes from CreateCrudeRowAddNewEventArgs below.
-                if ((this.bg != null)) {
-                    this.bg(this, ((EmployeesRowAddNewEventArgs)(e)));
+                if ((this.RowAddNewEvent != null)) {
+                    this.RowAddNewEvent(this, ((EmployeesRowAddNewEventArgs)(e)));
                 }
                 // Base add-new handling runs after the typed step. A row set up through e there is
                 // already in that state when base handling begins.
@@ -281,8 +281,8 @@ namespace C1.Demo {
             ///</summary>
             protected override void OnCurrentChanged(global::C1.C1DataExtender.C1ViewCurrentChangedEventArgs e) {
                 // The cast is valid when e comes from CreateCrudeCurrentChangedEventArgs below.
-                if ((this.bh != null)) {
-                    this.bh(this, ((EmployeesCurrentChangedEventArgs)(e)));
+                if ((this.CurrentChangedEvent != null)) {
+                    this.CurrentChangedEvent(this, ((EmployeesCurrentChangedEventArgs)(e)));
                 }
                 base.OnCurrentChanged(e);
             }
@@ -300,8 +300,8 @@ namespace C1.Demo {
             ///</summary>
             protected override void OnFilterRow(global::C1.C1DataExtender.C1ViewFilterRowEventArgs e) {
                 // The cast is valid when e comes from CreateCrudeFilterRowEventArgs below.
-                if ((this.bi != null)) {
-                    this.bi(this, ((EmployeesFilterRowEventArgs)(e)));
+                if ((this.FilterRowEvent != null)) {
+                    this.FilterRowEvent(this, ((EmployeesFilterRowEventArgs)(e)));
                 }
                 // Base filtering runs after the typed step and sees e as left by it.
                 base.OnFilterRow(e);

@@ -546,11 +546,11 @@ namespace C1.Demo {
 			public event Product_DetailsRowAddNewEventHandler RowAddNew {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.ah = (Product_DetailsRowAddNewEventHandler)global::System.Delegate.Combine(this.ah, value);
+					this._onRowAddNewHandler = (Product_DetailsRowAddNewEventHandler)global::System.Delegate.Combine(this._onRowAddNewHandler, value);
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.ah = (Product_DetailsRowAddNewEventHandler)global::System.Delegate.Remove(this.ah, value);
+					this._onRowAddNewHandler = (Product_DetailsRowAddNewEventHandler)global::System.Delegate.Remove(this._onRowAddNewHandler, value);
 				}
 			}
 			
@@ -560,11 +560,11 @@ namespace C1.Demo {
 			public event Product_DetailsCurrentChangedEventHandler CurrentChanged {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.ai = (Product_DetailsCurrentChangedEventHandler)global::System.Delegate.Combine(this.ai, value);
+					this._onCurrentChangedHandler = (Product_DetailsCurrentChangedEventHandler)global::System.Delegate.Combine(this._onCurrentChangedHandler, value);
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.ai = (Product_DetailsCurrentChangedEventHandler)global::System.Delegate.Remove(this.ai, value);
+					this._onCurrentChangedHandler = (Product_DetailsCurrentChangedEventHandler)global::System.Delegate.Remove(this._onCurrentChangedHandler, value);
 				}
 			}
 			
@@ -574,11 +574,11 @@ namespace C1.Demo {
 			public event Product_DetailsFilterRowEventHandler FilterRow {
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add {
-					this.aj = (Product_DetailsFilterRowEventHandler)global::System.Delegate.Combine(this.aj, value);
+					this._onFilterRowHandler = (Product_DetailsFilterRowEventHandler)global::System.Delegate.Combine(this._onFilterRowHandler, value);
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove {
-					this.aj = (Product_DetailsFilterRowEventHandler)global::System.Delegate.Remove(this.aj, value);
+					this._onFilterRowHandler = (Product_DetailsFilterRowEventHandler)global::System.Delegate.Remove(this._onFilterRowHandler, value);
 				}
 			}
 			#endregion
@@ -737,8 +737,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewColumnCalculateEventArgs"/> object.</param>
 			protected override void OnCalculateColumn(C1.C1DataExtender.C1ViewColumnCalculateEventArgs e) {
-				if ((ac != null)) {
-					this.ac(this, ((Product_DetailsCalculateColumnEventArgs)(e)));
+				if ((this._onCalculateHandler != null)) {
+					this._onCalculateHandler(this, ((Product_DetailsCalculateColumnEventArgs)(e)));
 				}
 				base.OnCalculateColumn(e);
 			}
@@ -756,8 +756,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewRowChangeEventArgs"/> object.</param>
 			protected override void OnRowChanging(C1ViewRowChangeEventArgs e) {
-				if ((this.ad != null)) {
-					this.ad(this, ((Product_DetailsRowChangeEventArgs)(e)));
+				if ((this._onRowChangingHandler != null)) {
+					this._onRowChangingHandler(this, ((Product_DetailsRowChangeEventArgs)(e)));
 				}
 				base.OnRowChanging(e);
 			}
@@ -767,8 +767,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewRowChangeEventArgs"/> object.</param>
 			protected override void OnRowChanged(C1ViewRowChangeEventArgs e) {
-				if ((this.ae != null)) {
-					this.ae(this, ((Product_DetailsRowChangeEventArgs)(e)));
+				if ((this._onRowChangedHandler != null)) {
+					this._onRowChangedHandler(this, ((Product_DetailsRowChangeEventArgs)(e)));
 				}
 				base.OnRowChanged(e);
 			}
@@ -786,8 +786,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewColumnChangeEventArgs"/> object.</param>
 			protected override void OnColumnChanging(C1ViewColumnChangeEventArgs e) {
-				if ((this.af != null)) {
-					this.af(this, ((Product_DetailsColumnChangeEventArgs)(e)));
+				if ((this._onColumnChangingHandler != null)) {
+					this._onColumnChangingHandler(this, ((Product_DetailsColumnChangeEventArgs)(e)));
 				}
 				base.OnColumnChanging(e);
 			}
@@ -797,8 +797,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="Product_DetailsColumnChangeEventArgs"/> object.</param>
 			protected override void OnColumnChanged(C1ViewColumnChangeEventArgs e) {
-				if ((this.ag != null)) {
-					this.ag(this, ((Product_DetailsColumnChangeEventArgs)(e)));
+				if ((this._onColumnChangedHandler != null)) {
+					this._onColumnChangedHandler(this, ((Product_DetailsColumnChangeEventArgs)(e)));
 				}
 				base.OnColumnChanged(e);
 			}
@@ -816,8 +816,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewRowAddNewEventArgs"/> object.</param>
 			protected override void OnRowAddNew(C1ViewRowAddNewEventArgs e) {
-				if ((this.ah != null)) {
-					this.ah(this, ((Product_DetailsRowAddNewEventArgs)(e)));
+				if ((this._onRowAddNewHandler != null)) {
+					this._onRowAddNewHandler(this, ((Product_DetailsRowAddNewEventArgs)(e)));
 				}
 				base.OnRowAddNew(e);
 			}
@@ -835,8 +835,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewCurrentChangedEventArgs"/> object.</param>
 			protected override void OnCurrentChanged(C1ViewCurrentChangedEventArgs e) {
-				if ((this.ai != null)) {
-					this.ai(this, ((Product_DetailsCurrentChangedEventArgs)(e)));
+				if ((this._onCurrentChangedHandler != null)) {
+					this._onCurrentChangedHandler(this, ((Product_DetailsCurrentChangedEventArgs)(e)));
 				}
 				base.OnCurrentChanged(e);
 			}
@@ -854,8 +854,8 @@ namespace C1.Demo {
 			/// </summary>
 			/// <param name="e">A <see cref="C1ViewFilterRowEventArgs"/> object.</param>
 			protected override void OnFilterRow(C1ViewFilterRowEventArgs e) {
-				if ((this.aj != null)) {
-					this.aj(this, ((Product_DetailsFilterRowEventArgs)(e)));
+				if ((this._onFilterRowHandler != null)) {
+					this._onFilterRowHandler(this, ((Product_DetailsFilterRowEventArgs)(e)));
 				}
 				base.OnFilterRow(e);
 			}

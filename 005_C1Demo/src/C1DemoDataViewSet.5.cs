@@ -174,10 +174,10 @@ namespace C1.Demo {
             protected override void OnCalculateColumn(global::C1.C1DataExtender.C1ViewColumnCalculateEventArgs e) {
                 // The null check skips the typed call when nothing is attached. The base call
                 // below runs either way.
-                if ((this.ca != null)) {
+                if ((this.CalculateColumnEventHandler != null)) {
                     // The cast holds because CreateCrudeCalculateColumnEventArgs supplies this
                     // class. Args built any other way throw InvalidCastException here.
-                    this.ca(this, ((Order_SummariesCalculateColumnEventArgs)(e)));
+                    this.CalculateColumnEventHandler(this, ((Order_SummariesCalculateColumnEventArgs)(e)));
                 }
                 // The same args object is passed on, so values set on e by the typed call are
                 // visible to the base.
@@ -197,9 +197,9 @@ namespace C1.Demo {
             /// exception in the typed call skips the base.
             /// </summary>
             protected override void OnRowChanging(global::C1.C1DataExtender.C1ViewRowChangeEventArgs e) {
-                if ((this.cb != null)) {
+                if ((this.RowChangingEventHandler != null)) {
                     // The cast relies on CreateCrudeRowChangeEventArgs.
-                    this.cb(this, ((Order_SummariesRowChangeEventArgs)(e)));
+                    this.RowChangingEventHandler(this, ((Order_SummariesRowChangeEventArgs)(e)));
                 }
                 base.OnRowChanging(e);
             }
@@ -209,10 +209,10 @@ namespace C1.Demo {
             /// and the same ordering.
             /// </summary>
             protected override void OnRowChanged(global::C1.C1DataExtender.C1ViewRowChangeEventArgs e) {
-                if ((this.cc != null)) {
+                if ((this.RowChangedEventHandler != null)) {
                     // The cast relies on CreateCrudeRowChangeEventArgs, which both row change
                     // hooks share.
-                    this.cc(this, ((Order_SummariesRowChangeEventArgs)(e)));
+                    this.RowChangedEventHandler(this, ((Order_SummariesRowChangeEventArgs)(e)));
                 }
                 base.OnRowChanged(e);
             }
@@ -229,9 +229,9 @@ namespace C1.Demo {
             /// sees afterwards.
             /// </summary>
             protected override void OnColumnChanging(global::C1.C1DataExtender.C1ViewColumnChangeEventArgs e) {
-                if ((this.cd != null)) {
+                if ((this.ColumnChangingEventHandler != null)) {
                     // The cast relies on CreateCrudeColumnChangeEventArgs.
-                    this.cd(this, ((Order_SummariesColumnChangeEventArgs)(e)));
+                    this.ColumnChangingEventHandler(this, ((Order_SummariesColumnChangeEventArgs)(e)));
                 }
                 base.OnColumnChanging(e);
             }
@@ -240,10 +240,10 @@ namespace C1.Demo {
             /// This is the after-change counterpart of OnColumnChanging, with the same ordering.
             /// </summary>
             protected override void OnColumnChanged(global::C1.C1DataExtender.C1ViewColumnChangeEventArgs e) {
-                if ((this.ce != null)) {
+                if ((this.ColumnChangedEventHandler != null)) {
                     // The cast relies on CreateCrudeColumnChangeEventArgs, which both column
                     // change hooks share.
-                    this.ce(this, ((Order_SummariesColumnChangeEventArgs)(e)));
+                    this.ColumnChangedEventHandler(this, ((Order_SummariesColumnChangeEventArgs)(e)));
                 }
                 base.OnColumnChanged(e);
             }
@@ -259,9 +259,9 @@ namespace C1.Demo {
             /// The typed call sees the new row's args before the base implementation does.
             /// </summary>
             protected override void OnRowAddNew(global::C1.C1DataExtender.C1ViewRowAddNewEventArgs e) {
-                if ((this.cf != null)) {
+                if ((this.RowAddNewEventHandler != null)) {
                     // The cast relies on CreateCrudeRowAddNewEventArgs.
-                    this.cf(this, ((Order_SummariesRowAddNewEventArgs)(e)));
+                    this.RowAddNewEventHandler(this, ((Order_SummariesRowAddNewEventArgs)(e)));
                 }
                 base.OnRowAddNew(e);
             }
@@ -277,9 +277,9 @@ namespace C1.Demo {
             /// Typed call first, then base. The typed args expose the view, not a row.
             /// </summary>
             protected override void OnCurrentChanged(global::C1.C1DataExtender.C1ViewCurrentChangedEventArgs e) {
-                if ((this.cg != null)) {
+                if ((this.CurrentChangedEventHandler != null)) {
                     // The cast relies on CreateCrudeCurrentChangedEventArgs.
-                    this.cg(this, ((Order_SummariesCurrentChangedEventArgs)(e)));
+                    this.CurrentChangedEventHandler(this, ((Order_SummariesCurrentChangedEventArgs)(e)));
                 }
                 base.OnCurrentChanged(e);
             }
@@ -296,9 +296,9 @@ namespace C1.Demo {
             /// call sets on e is in place when the base runs.
             /// </summary>
             protected override void OnFilterRow(global::C1.C1DataExtender.C1ViewFilterRowEventArgs e) {
-                if ((this.ch != null)) {
+                if ((this.FilterRowEventHandler != null)) {
                     // The cast relies on CreateCrudeFilterRowEventArgs.
-                    this.ch(this, ((Order_SummariesFilterRowEventArgs)(e)));
+                    this.FilterRowEventHandler(this, ((Order_SummariesFilterRowEventArgs)(e)));
                 }
                 base.OnFilterRow(e);
             }

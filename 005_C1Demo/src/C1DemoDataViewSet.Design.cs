@@ -26,11 +26,11 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnCalculateColumn(C1ViewColumnCalculateEventArgs e)
 			{
-				if(this.l != null){
+				if(this._calculateColumnEventHandler != null){
 					// This downcast holds only because CreateCrudeCalculateColumnEventArgs returns
 					// an OrdersCalculateColumnEventArgs. If that factory returns any other type,
 					// the cast throws InvalidCastException before any handling runs.
-					this.l(this,(OrdersCalculateColumnEventArgs)e);
+					this._calculateColumnEventHandler(this,(OrdersCalculateColumnEventArgs)e);
 				}
 				// The base call comes after the typed call, so base handling always sees the
 				// arguments second. Swapping the two lines changes that order.
@@ -52,10 +52,10 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnRowChanging(C1ViewRowChangeEventArgs e)
 			{
-				if(this.m != null){
+				if(this._rowChangingEventHandler != null){
 					// Both OnRowChanging and OnRowChanged depend on CreateCrudeRowChangeEventArgs
 					// for this cast.
-					this.m(this,(OrdersRowChangeEventArgs)e);
+					this._rowChangingEventHandler(this,(OrdersRowChangeEventArgs)e);
 				}
 				base.OnRowChanging(e);
 			}
@@ -65,8 +65,8 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnRowChanged(C1ViewRowChangeEventArgs e)
 			{
-				if(this.n != null){
-					this.n(this,(OrdersRowChangeEventArgs)e);
+				if(this._rowChangedEventHandler != null){
+					this._rowChangedEventHandler(this,(OrdersRowChangeEventArgs)e);
 				}
 				base.OnRowChanged(e);
 			}
@@ -86,10 +86,10 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnColumnChanging(C1ViewColumnChangeEventArgs e)
 			{
-				if(this.p != null){
+				if(this._columnChangingEventHandler != null){
 					// Both OnColumnChanging and OnColumnChanged depend on
 					// CreateCrudeColumnChangeEventArgs for this cast.
-					this.p(this,(OrdersColumnChangeEventArgs)e);
+					this._columnChangingEventHandler(this,(OrdersColumnChangeEventArgs)e);
 				}
 				base.OnColumnChanging(e);
 			}
@@ -99,8 +99,8 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnColumnChanged(C1ViewColumnChangeEventArgs e)
 			{
-				if(this.q != null){
-					this.q(this,(OrdersColumnChangeEventArgs)e);
+				if(this._columnChangedEventHandler != null){
+					this._columnChangedEventHandler(this,(OrdersColumnChangeEventArgs)e);
 				}
 				base.OnColumnChanged(e);
 			}
@@ -120,8 +120,8 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnRowAddNew(C1ViewRowAddNewEventArgs e)
 			{
-				if(this.r != null){
-					this.r(this,(OrdersRowAddNewEventArgs)e);
+				if(this._rowAddNewEventHandler != null){
+					this._rowAddNewEventHandler(this,(OrdersRowAddNewEventArgs)e);
 				}
 				base.OnRowAddNew(e);
 			}
@@ -140,8 +140,8 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnCurrentChanged(C1ViewCurrentChangedEventArgs e)
 			{
-				if(this.s != null){
-					this.s(this,(OrdersCurrentChangedEventArgs)e);
+				if(this._currentChangedEventHandler != null){
+					this._currentChangedEventHandler(this,(OrdersCurrentChangedEventArgs)e);
 				}
 				base.OnCurrentChanged(e);
 			}
@@ -161,8 +161,8 @@ namespace C1.Demo
 			/// </summary>
 			protected override void OnFilterRow(C1ViewFilterRowEventArgs e)
 			{
-				if(this.t != null){
-					this.t(this,(OrdersFilterRowEventArgs)e);
+				if(this._filterRowEventHandler != null){
+					this._filterRowEventHandler(this,(OrdersFilterRowEventArgs)e);
 				}
 				base.OnFilterRow(e);
 			}
