@@ -62,5 +62,46 @@ namespace Tests
 				Assert.Contains("class NFL2006", form.DemoCode);
 			}
 		}
+
+		internal static void Raise(Control c, string method) =>
+			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+
+		[Fact]
+		public void D2_SizerLaysOutKeepsFixedBandsAnimatesAndHighlights()
+		{
+			using (var form = new Demo.C1Command.SizerNewFeatures())
+			{
+				form.Show();
+				var sizer = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer1");
+				Func<int[]> widths = () => sizer.Grid.Columns.Select(b => b.Size).ToArray();
+				int[] before = widths();
+				form.Width += 150;
+				int[] wider = widths();
+				// Column 0 is fixed in c1Sizer1's grid definition; the others share the new width.
+				Assert.Equal(before[0], wider[0]);
+				Assert.True(wider[1] > before[1] && wider[2] > before[2]);
+
+				Find<CheckBox>(form, "checkWidth6").Checked = true;
+				form.Width -= 100;
+				int[] narrower = widths();
+				Assert.Equal(wider[2], narrower[2]);
+				Assert.NotEqual(wider[1], narrower[1]);
+
+				var sizer4 = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer4");
+				var center = sizer4.Gradient.Center;
+				typeof(Demo.C1Command.SizerNewFeatures).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+				Assert.NotEqual(center, sizer4.Gradient.Center);
+				var timer = (Timer)typeof(Demo.C1Command.SizerNewFeatures).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+				Assert.True(timer.Enabled);
+				Find<RadioButton>(form, "radioButton2").Checked = true;
+				Assert.False(timer.Enabled);
+
+				var sizer7 = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer7");
+				Raise(sizer7, "OnMouseEnter");
+				Assert.Equal(System.Drawing.Color.Gold, sizer7.BackColor);
+				Raise(sizer7, "OnMouseLeave");
+				Assert.Equal(System.Drawing.Color.Silver, sizer7.BackColor);
+			}
+		}
 	}
 }

@@ -40,7 +40,7 @@ namespace Tests
 		public void P1_TreeListsTheCatalogAndTheCategoryNarrowsIt()
 		{
 			Assert.Equal(new[] { "Menus and Toolbars", "Menus and Toolbars > NavBar and TopicBar", "Menus and Toolbars > NavBar and TopicBar > NFL 2006 Schedule",
-				"True DBGrid", "True DBGrid > Grid Schedule" }, Paths(Tree.TreeView.Nodes));
+				"True DBGrid", "True DBGrid > Grid Schedule", "Sizer", "Sizer > Sizer New Features" }, Paths(Tree.TreeView.Nodes));
 
 			Filter.Items.OfType<ToolStripComboBox>().ElementAt(1).SelectedItem = "Grids";
 			Assert.Equal(new[] { "True DBGrid", "True DBGrid > Grid Schedule" }, Paths(Tree.TreeView.Nodes));
@@ -79,9 +79,9 @@ namespace Tests
 			Button("Next").PerformClick();
 			Button("Play").PerformClick();
 			Assert.True(Tree.IsPlaying);
-			// A tick of the 3 s timer passes over the skipped "Grid Schedule" and wraps to the top.
+			// A tick of the 3 s timer passes over the skipped "Grid Schedule".
 			typeof(C1NavigationTree).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tree, new object[] { null, EventArgs.Empty });
-			Assert.Equal("Menus and Toolbars", tree.SelectedNode?.FullPath);
+			Assert.Equal("Sizer", tree.SelectedNode?.FullPath);
 			Button("Stop").PerformClick();
 			Assert.False(Tree.IsPlaying);
 			Assert.True(Button("Next").Enabled);
