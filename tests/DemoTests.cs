@@ -103,5 +103,46 @@ namespace Tests
 				Assert.Equal(System.Drawing.Color.Silver, sizer7.BackColor);
 			}
 		}
+
+		// The tool strip item that shows a ribbon item with that text or tooltip.
+		static ToolStripItem RibbonView(Control ribbon, string text) =>
+			All(ribbon).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text || i.ToolTipText == text);
+
+		[Fact]
+		public void D3_SpellCheckerEditorDrivenByTheRibbon()
+		{
+			using (var form = new Demo.C1Command.SpellChecker())
+			{
+				form.Show();
+				var rtb = Find<RichTextBox>(form, "richTextBox1");
+				var ribbon = Find<C1.Win.C1Ribbon.C1Ribbon>(form, "c1Ribbon1");
+				T Item<T>(string name) => (T)typeof(Demo.C1Command.SpellChecker).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+				rtb.Text = "The quick brown fox jumpd over the lazy dog.";
+				Assert.Equal(1, Item<C1.Win.C1SpellChecker.C1SpellChecker>("c1SpellChecker1").CheckControl(rtb, false));
+				rtb.Select(0, 0);
+				RibbonView(ribbon, "Spelling").PerformClick();
+				Assert.Equal("jumpd", rtb.SelectedText);
+
+				rtb.Select(4, 5);
+				Assert.True(Item<C1.Win.C1Ribbon.RibbonButton>("CutButton").Enabled && Item<C1.Win.C1Ribbon.RibbonButton>("CopyButton").Enabled);
+				RibbonView(ribbon, "Bold (Ctrl-B)").PerformClick();
+				Assert.True(rtb.SelectionFont.Bold);
+				Assert.True(Item<C1.Win.C1Ribbon.RibbonToggleButton>("FontBoldButton").Pressed);
+				// Mono's RichTextBox raises SelectionChanged for a collapsed selection only on the user's own moves.
+				rtb.Select(2, 0);
+				typeof(RichTextBox).GetMethod("OnSelectionChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rtb, new object[] { EventArgs.Empty });
+				Assert.False(Item<C1.Win.C1Ribbon.RibbonButton>("CutButton").Enabled || Item<C1.Win.C1Ribbon.RibbonButton>("CopyButton").Enabled);
+
+				RibbonView(ribbon, "Align Center").PerformClick();
+				Assert.Equal(HorizontalAlignment.Center, rtb.SelectionAlignment);
+				Assert.True(Item<C1.Win.C1Ribbon.RibbonToggleButton>("ParagraphAlignCenterButton").Pressed);
+				Assert.False(Item<C1.Win.C1Ribbon.RibbonToggleButton>("ParagraphAlignLeftButton").Pressed);
+
+				var zoom = (ToolStripComboBox)All(ribbon).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single(c => c.Items.Contains("150%"));
+				zoom.SelectedItem = "150%";
+				Assert.Equal(1.5f, rtb.ZoomFactor, 3);
+			}
+		}
 	}
 }
