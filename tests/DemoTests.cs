@@ -144,5 +144,33 @@ namespace Tests
 				Assert.Equal(1.5f, rtb.ZoomFactor, 3);
 			}
 		}
+
+		[Fact]
+		public void D4_VisualStylesListsAndAppliesAFamilysStyles()
+		{
+			using (var form = new Demo.C1Command.VisualStyles())
+			{
+				form.Show();
+				var bar = Find<C1.Win.C1Command.C1TopicBar>(form, "c1TopicBar1");
+				Func<string[]> styles = () => bar.Pages[1].Links.Select(l => l.Text).ToArray();
+				var toolBar = Find<C1.Win.C1Command.C1ToolBar>(form, "c1ToolBar1");
+				var ribbon = Find<C1.Win.C1Ribbon.C1Ribbon>(form, "c1Ribbon1");
+				Assert.True(Find<Panel>(form, "panelCommand").Visible);
+				Assert.Equal(new[] { "System", "OfficeXP" }, styles());
+				Assert.Equal(C1.Win.C1Command.VisualStyle.System, toolBar.VisualStyle);
+
+				ClickLink(bar, "C1Ribbon");
+				Assert.True(Find<Panel>(form, "panelRibbon").Visible);
+				Assert.False(Find<Panel>(form, "panelCommand").Visible);
+				Assert.Equal(Enum.GetNames(typeof(C1.Win.C1Ribbon.VisualStyle)), styles());
+				Assert.Equal(C1.Win.C1Ribbon.VisualStyle.Office2007Blue, ribbon.VisualStyle);
+
+				ClickLink(bar, "Black");
+				Assert.Equal(C1.Win.C1Ribbon.VisualStyle.Black, ribbon.VisualStyle);
+				var black = (C1.Win.C1Ribbon.RibbonToggleButton)typeof(Demo.C1Command.VisualStyles).GetField("blackStyleButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+				Assert.True(black.Pressed);
+				Assert.Equal(C1.Win.C1Command.VisualStyle.System, toolBar.VisualStyle);
+			}
+		}
 	}
 }

@@ -40,7 +40,8 @@ namespace Tests
 		public void P1_TreeListsTheCatalogAndTheCategoryNarrowsIt()
 		{
 			Assert.Equal(new[] { "Menus and Toolbars", "Menus and Toolbars > NavBar and TopicBar", "Menus and Toolbars > NavBar and TopicBar > NFL 2006 Schedule",
-				"True DBGrid", "True DBGrid > Grid Schedule", "Sizer", "Sizer > Sizer New Features", "SpellChecker", "SpellChecker > C1SpellChecker Component" }, Paths(Tree.TreeView.Nodes));
+				"True DBGrid", "True DBGrid > Grid Schedule", "Sizer", "Sizer > Sizer New Features", "SpellChecker", "SpellChecker > C1SpellChecker Component",
+				"Studio Enterprise", "Studio Enterprise > Visual Styles" }, Paths(Tree.TreeView.Nodes));
 
 			Filter.Items.OfType<ToolStripComboBox>().ElementAt(1).SelectedItem = "Grids";
 			Assert.Equal(new[] { "True DBGrid", "True DBGrid > Grid Schedule" }, Paths(Tree.TreeView.Nodes));

@@ -1,5 +1,7 @@
-// Stand-in for C1.Win.C1Command: the nav bar, the topic bar and their parts, on WinForms controls.
+// Stand-in for C1.Win.C1Command: the nav bar, the topic bar, tool bars of commands, the docking
+// tab and the out bar, on WinForms controls.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -8,6 +10,156 @@ using System.Windows.Forms;
 namespace C1.Win.C1Command
 {
 	public enum VisualStyle { Custom, System, OfficeXP }
+	public enum TabStyleEnum { Classic, Rounded, Office2003 }
+
+	[Flags]
+	public enum ButtonLookFlags { Default = 0, Text = 1, Image = 2 }
+
+	/// <summary>A command: its text and image, shown by the tool bars that link to it.</summary>
+	public class C1Command : Component
+	{
+		public event EventHandler Click;
+
+		public string Name { get; set; }
+		public string Text { get; set; }
+		public Image Image { get; set; }
+
+		internal void PerformClick() { Click?.Invoke(this, EventArgs.Empty); }
+	}
+
+	public class C1CommandHolder : Component, ISupportInitialize
+	{
+		public void BeginInit() { }
+		public void EndInit() { }
+
+		public C1CommandHolder() { Commands = new Collection<C1Command>(); }
+
+		public Collection<C1Command> Commands { get; private set; }
+		public Control Owner { get; set; }
+		public VisualStyle VisualStyle { get; set; }
+	}
+
+	public class C1CommandLink
+	{
+		public C1Command Command { get; set; }
+		public int SortOrder { get; set; }
+	}
+
+	public class C1CommandLinks : Collection<C1CommandLink>
+	{
+		internal Action Changed;
+
+		public void AddRange(C1CommandLink[] links)
+		{
+			foreach (C1CommandLink l in links) Add(l);
+		}
+
+		protected override void InsertItem(int index, C1CommandLink item)
+		{
+			base.InsertItem(index, item);
+			Changed?.Invoke();
+		}
+	}
+
+	/// <summary>A tool strip of the commands its links name, in their sort order.</summary>
+	public class C1ToolBar : ToolStrip
+	{
+		public C1ToolBar()
+		{
+			GripStyle = ToolStripGripStyle.Hidden;
+			CommandLinks = new C1CommandLinks { Changed = Rebuild };
+		}
+
+		public C1CommandLinks CommandLinks { get; private set; }
+		public C1CommandHolder CommandHolder { get; set; }
+		public ButtonLookFlags ButtonLookVert { get; set; }
+		public bool Horizontal { get; set; }
+		public bool Movable { get; set; }
+		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyleBase { get; set; }
+
+		void Rebuild()
+		{
+			Items.Clear();
+			var links = new List<C1CommandLink>(CommandLinks);
+			links.Sort((a, b) => a.SortOrder.CompareTo(b.SortOrder));
+			foreach (C1CommandLink link in links)
+			{
+				C1Command command = link.Command;
+				if (command == null) continue;
+				Items.Add(new ToolStripButton(command.Text, command.Image, delegate { command.PerformClick(); }));
+			}
+		}
+	}
+
+	public class C1DockingTab : TabControl, ISupportInitialize
+	{
+		public void BeginInit() { }
+		public void EndInit() { }
+
+		public TabStyleEnum TabStyle { get; set; }
+		public int TabsSpacing { get; set; }
+		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyleBase { get; set; }
+	}
+
+	public class C1DockingTabPage : TabPage { }
+
+	/// <summary>Pages stacked with one button each; the selected page fills the rest.</summary>
+	public class C1OutBar : Panel, ISupportInitialize
+	{
+		int selected;
+
+		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyleBase { get; set; }
+
+		public void BeginInit() { }
+		public void EndInit() { }
+
+		protected override void OnControlAdded(ControlEventArgs e)
+		{
+			base.OnControlAdded(e);
+			if (e.Control is C1OutPage page)
+			{
+				Controls.Add(page.button);
+				page.button.Click += delegate { selected = Pages().IndexOf(page); PerformLayout(); };
+			}
+		}
+
+		List<C1OutPage> Pages()
+		{
+			var pages = new List<C1OutPage>();
+			foreach (Control c in Controls)
+				if (c is C1OutPage p) pages.Add(p);
+			return pages;
+		}
+
+		protected override void OnLayout(LayoutEventArgs e)
+		{
+			List<C1OutPage> pages = Pages();
+			int h = 24, y = 0;
+			for (int i = 0; i < pages.Count; i++)
+			{
+				pages[i].button.SetBounds(0, y, ClientSize.Width, h);
+				y += h;
+				if (i == selected)
+				{
+					int rest = Math.Max(0, ClientSize.Height - pages.Count * h);
+					pages[i].SetBounds(0, y, ClientSize.Width, rest);
+					y += rest;
+				}
+				pages[i].Visible = i == selected;
+			}
+			base.OnLayout(e);
+		}
+	}
+
+	public class C1OutPage : Panel
+	{
+		internal readonly Button button = new Button();
+
+		public override string Text { get { return button.Text; } set { button.Text = value; } }
+	}
 
 	/// <summary>Panels stacked with one button each at the bottom; the selected panel fills the rest.</summary>
 	public class C1NavBar : Panel, ISupportInitialize
@@ -181,6 +333,8 @@ namespace C1.Win.C1Command
 
 		public string Text { get; set; }
 		public ImageList ImageList { get; set; }
+		public bool SpecialStyle { get; set; }
+		public bool Collapsed { get; set; }
 		public C1TopicLinkCollection Links { get; private set; }
 		public int Index { get { return bar == null ? -1 : bar.Pages.IndexOf(this); } }
 

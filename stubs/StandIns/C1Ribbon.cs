@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace C1.Win.C1Ribbon
 {
-	public enum VisualStyle { Custom, Office2007Blue, Office2007Silver, Office2007Black, Blue, Silver, Black }
+	public enum VisualStyle { Office2007Blue, Office2007Silver, Office2007Black, Blue, Silver, Black }
 	public enum TextImageRelation { ImageBeforeText, ImageAboveText, TextBeforeImage, TextAboveImage }
 	public enum RibbonEventType { Click, DropDown, DropDownClosed, GotFocus, LostFocus, ChangeCommitted, DialogLauncherClick }
 
@@ -120,6 +120,8 @@ namespace C1.Win.C1Ribbon
 		bool pressed;
 		internal RibbonToggleGroup Group;
 
+		public bool AllowSelection { get; set; }
+
 		public bool Pressed
 		{
 			get { return pressed; }
@@ -167,6 +169,8 @@ namespace C1.Win.C1Ribbon
 
 	public class RibbonToggleGroup : RibbonItemContainer
 	{
+		public bool AllowAllButtonsUp { get; set; }
+
 		public RibbonToggleGroup()
 		{
 			Items.Added = item => { if (item is RibbonToggleButton t) t.Group = this; };
@@ -203,6 +207,8 @@ namespace C1.Win.C1Ribbon
 	/// <summary>A drop-down of its items.</summary>
 	public class RibbonMenu : RibbonItemContainer
 	{
+		public TextImageRelation TextImageRelation { get; set; }
+
 		internal override IEnumerable<ToolStripItem> NewViews(C1Ribbon ribbon)
 		{
 			Ribbon = ribbon;
@@ -309,6 +315,83 @@ namespace C1.Win.C1Ribbon
 		}
 	}
 
+	/// <summary>A row of its items, such as a recent document and its pin button.</summary>
+	public class RibbonListItem : RibbonItemContainer
+	{
+		public bool AllowSelection { get; set; }
+	}
+
+	/// <summary>A combo box of the installed font families.</summary>
+	public class RibbonFontComboBox : RibbonComboBox
+	{
+		public RibbonFontComboBox()
+		{
+			foreach (FontFamily family in FontFamily.Families) Items.Add(new RibbonButton(family.Name));
+		}
+	}
+
+	/// <summary>A color picker shown as a menu item.</summary>
+	public class RibbonColorPickerItem : RibbonColorPicker { }
+
+	public class RibbonCheckBox : RibbonItem
+	{
+		bool isChecked;
+
+		public event EventHandler CheckedChanged;
+
+		public bool Checked
+		{
+			get { return isChecked; }
+			set { isChecked = value; Update(v => ((ToolStripButton)v).Checked = value); }
+		}
+
+		protected override ToolStripItem CreateView()
+		{
+			var b = new ToolStripButton { CheckOnClick = true, Checked = isChecked };
+			b.CheckedChanged += delegate
+			{
+				if (b.Checked == isChecked) return;
+				Checked = b.Checked;
+				CheckedChanged?.Invoke(this, EventArgs.Empty);
+			};
+			return b;
+		}
+	}
+
+	public class RibbonProgressBar : RibbonItem
+	{
+		int value;
+
+		public int Value { get { return value; } set { this.value = value; Update(v => ((ToolStripProgressBar)v).Value = value); } }
+
+		protected override ToolStripItem CreateView() { return new ToolStripProgressBar { Value = value }; }
+	}
+
+	public class RibbonTrackBar : RibbonItem
+	{
+		int value;
+
+		public event EventHandler ValueChanged;
+
+		public int LargeChange { get; set; }
+		public int SmallChange { get; set; }
+		public int Value { get { return value; } set { this.value = value; Update(v => ((TrackBar)((ToolStripControlHost)v).Control).Value = value); } }
+
+		protected override ToolStripItem CreateView()
+		{
+			var bar = new TrackBar { AutoSize = false, Height = 20, Width = 100, Maximum = 100, TickStyle = TickStyle.None, Value = value };
+			if (LargeChange > 0) bar.LargeChange = LargeChange;
+			if (SmallChange > 0) bar.SmallChange = SmallChange;
+			bar.ValueChanged += delegate
+			{
+				if (bar.Value == this.value) return;
+				Value = bar.Value;
+				ValueChanged?.Invoke(this, EventArgs.Empty);
+			};
+			return new ToolStripControlHost(bar);
+		}
+	}
+
 	public class RibbonTab
 	{
 		public RibbonTab() { Groups = new Collection<RibbonGroup>(); }
@@ -324,10 +407,13 @@ namespace C1.Win.C1Ribbon
 		public RibbonApplicationMenu()
 		{
 			LeftPaneItems = new RibbonItemCollection();
+			RightPaneItems = new RibbonItemCollection();
 			BottomPaneItems = new RibbonItemCollection();
 		}
 
 		public RibbonItemCollection LeftPaneItems { get; private set; }
+		public RibbonItemCollection RightPaneItems { get; private set; }
+		public int RightPaneWidth { get; set; }
 		public RibbonItemCollection BottomPaneItems { get; private set; }
 		public int DropDownWidth { get; set; }
 
@@ -335,6 +421,8 @@ namespace C1.Win.C1Ribbon
 		{
 			var menu = new ToolStripDropDownButton();
 			foreach (ToolStripItem v in ViewsOf(LeftPaneItems, Ribbon)) menu.DropDownItems.Add(v);
+			menu.DropDownItems.Add(new ToolStripSeparator());
+			foreach (ToolStripItem v in ViewsOf(RightPaneItems, Ribbon)) menu.DropDownItems.Add(v);
 			menu.DropDownItems.Add(new ToolStripSeparator());
 			foreach (ToolStripItem v in ViewsOf(BottomPaneItems, Ribbon)) menu.DropDownItems.Add(v);
 			return menu;

@@ -14,6 +14,7 @@ namespace C1.Win.C1TrueDBGrid
 	public enum DataViewEnum { Normal, GroupBy }
 	public enum GradientModeEnum { None, Horizontal, Vertical, ForwardDiagonal, BackwardDiagonal }
 	public enum RowTypeEnum { DataRow, GroupHeader, GroupFooter }
+	public enum VisualStyle { System }
 
 	public delegate void FormatTextEventHandler(object sender, FormatTextEventArgs e);
 
@@ -47,6 +48,7 @@ namespace C1.Win.C1TrueDBGrid
 		public event FormatTextEventHandler FormatText;
 
 		public SplitCollection Splits { get; private set; }
+		public VisualStyle VisualStyle { get; set; }
 		public List<Image> Images { get; private set; }
 		public PrintInfo PrintInfo { get; private set; }
 		public PreviewInfo PreviewInfo { get; private set; }
