@@ -19,9 +19,27 @@ namespace Tests
 		[System.Runtime.CompilerServices.ModuleInitializer]
 		internal static void ProgramBase()
 		{
+			WaitForDisplay();
 			const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
 			object setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", flags).GetValue(AppDomain.CurrentDomain);
 			setup.GetType().GetField("application_base", flags).SetValue(setup, Bin + "/");
+		}
+
+		[System.Runtime.InteropServices.DllImport("libX11.so.6")]
+		static extern IntPtr XOpenDisplay(IntPtr name);
+		[System.Runtime.InteropServices.DllImport("libX11.so.6")]
+		static extern int XCloseDisplay(IntPtr display);
+
+		// WinForms opens the display once per process; the tests wait until it answers.
+		static void WaitForDisplay()
+		{
+			for (int i = 0; i < 100; i++)
+			{
+				IntPtr display = XOpenDisplay(IntPtr.Zero);
+				if (display != IntPtr.Zero) { XCloseDisplay(display); return; }
+				System.Threading.Thread.Sleep(100);
+			}
+			Console.Error.WriteLine("No display answers at DISPLAY=" + Environment.GetEnvironmentVariable("DISPLAY"));
 		}
 
 		public static string TempDir()

@@ -28,7 +28,8 @@ namespace PritaDex
 			this.Text = "PritaDex";
 			this.ClientSize = new System.Drawing.Size(1000, 680);
 			split.Dock = DockStyle.Fill;
-			split.SplitterDistance = 260;
+			split.FixedPanel = FixedPanel.Panel1;
+			this.Load += delegate { split.SplitterDistance = 260; };
 			statusLabel.Spring = true;
 			statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			statusStrip.Items.Add(statusLabel);

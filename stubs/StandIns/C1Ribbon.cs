@@ -50,9 +50,12 @@ namespace C1.Win.C1Ribbon
 		public string ID { get; set; }
 		public string Description { get; set; }
 		public Image LargeImage { get; set; }
-		public string Text { get { return text; } set { text = value; Update(v => v.Text = value); } }
-		public string ToolTip { get { return toolTip; } set { toolTip = value; Update(v => v.ToolTipText = value); } }
-		public Image SmallImage { get { return smallImage; } set { smallImage = value; Update(v => v.Image = value); } }
+		public string Text { get { return text; } set { text = value; Update(v => v.Text = Caption); } }
+		public string ToolTip { get { return toolTip; } set { toolTip = value; Update(v => { v.ToolTipText = value; v.Text = Caption; }); } }
+		public Image SmallImage { get { return smallImage; } set { smallImage = value; Update(v => { v.Image = value; v.Text = Caption; }); } }
+
+		/// <summary>An item with neither text nor image shows its tooltip.</summary>
+		string Caption { get { return string.IsNullOrEmpty(text) && smallImage == null ? toolTip : text; } }
 		public bool Enabled { get { return enabled; } set { enabled = value; Update(v => v.Enabled = value); } }
 		public bool Visible { get { return visible; } set { visible = value; Update(v => v.Available = value); } }
 
@@ -70,7 +73,7 @@ namespace C1.Win.C1Ribbon
 		{
 			Ribbon = ribbon ?? Ribbon;
 			ToolStripItem v = CreateView();
-			v.Text = text;
+			v.Text = Caption;
 			v.ToolTipText = toolTip;
 			v.Image = smallImage;
 			v.Enabled = enabled;

@@ -57,11 +57,17 @@ namespace C1.Win.C1TrueDBGrid
 		public bool AlternatingRows { get; set; }
 		public int CaptionHeight { get; set; }
 		public DataViewEnum DataView { get; set; }
-		public bool ExtendRightColumn { get; set; }
+		/// <summary>The columns fill the grid's width.</summary>
+		public bool ExtendRightColumn
+		{
+			get { return AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill; }
+			set { AutoSizeColumnsMode = value ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None; }
+		}
 		public bool GroupByAreaVisible { get; set; }
 		public string GroupByCaption { get; set; }
 		public bool RecordSelectors { get { return RowHeadersVisible; } set { RowHeadersVisible = value; } }
-		public int RowHeight { get { return RowTemplate.Height; } set { RowTemplate.Height = value; } }
+		/// <summary>At least the height the grid's font needs, or the cell text is clipped away.</summary>
+		public int RowHeight { get { return RowTemplate.Height; } set { RowTemplate.Height = Math.Max(value, Font.Height + 6); } }
 		/// <summary>The saved layout; the stand-in keeps it as it is given.</summary>
 		public string PropBag { get; set; }
 
