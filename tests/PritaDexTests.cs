@@ -57,6 +57,16 @@ namespace Tests
 			Assert.Contains(DemoTests.All(Viewer).OfType<TextBox>(), t => t.Text.Contains("class NFL2006"));
 			Assert.IsType<ActionListDropDown>(Filter.DropDownButton.DropDown);
 
+			// A demo's action properties reach the drop-down, and its Reset verb reloads the demo.
+			demo.AddActionProperty("Text", demo);
+			Tree.RefreshDropDownButton();
+			var actions = Filter.DropDownButton.DropDown.Items.Cast<ToolStripItem>();
+			Assert.Contains(actions, i => i.Text == "Text");
+			actions.OfType<ToolStripLabel>().Single(l => l.Text == "Reset").PerformClick();
+			Assert.IsType<Demo.C1Command.NFL2006>(Tree.Tag);
+			Assert.NotSame(demo, Tree.Tag);
+			Assert.True(demo.IsDisposed);
+
 			main.ExecuteCommand("aspnet");
 			Tree.TreeView.SelectedNode = Node("Web Samples > Sample Page > Welcome");
 			var web = Assert.IsType<C1WebDemoForm>(Tree.Tag);
@@ -148,6 +158,53 @@ namespace Tests
 		{
 			var label = DemoTests.All(main).OfType<C1VersionLabel>().Single();
 			Assert.Equal("Build: " + Assembly.GetEntryAssembly().GetName().Version + "\r\nClickOnce: No", label.Text);
+		}
+
+		[Fact]
+		public void P1_WithoutTheCatalogTheTreeListsTheDemoFormsOfTheDlls()
+		{
+			string catalog = System.IO.Path.Combine(Util.Bin, "PritaDex.xml");
+			System.IO.File.Move(catalog, catalog + ".away");
+			try
+			{
+				using (var other = new MainForm())
+				{
+					other.Show();
+					var tree = DemoTests.All(other).OfType<C1NavigationTree>().Single();
+					var spell = All(tree.TreeView.Nodes).Single(n => n.Text == "C1SpellChecker Component");
+					Assert.Equal(typeof(Demo.C1Command.SpellChecker), ((DemoTag)spell.Tag).Type);
+					Assert.Contains(All(tree.TreeView.Nodes), n => (n.Tag as DemoTag)?.Type == typeof(Demo.C1Command.NFL2006));
+				}
+			}
+			finally { System.IO.File.Move(catalog + ".away", catalog); }
+		}
+	}
+
+	public class VariationDemo : C1DemoForm
+	{
+		[System.ComponentModel.Description("Turns the form blue.")]
+		public void Blue() { BackColor = System.Drawing.Color.Blue; }
+	}
+
+	public class DemoViewerTests
+	{
+		[Fact]
+		public void P2_ViewerRunsAVariationWithItsDescription()
+		{
+			using (var host = new Form())
+			{
+				var viewer = new C1DemoViewer { Dock = DockStyle.Fill };
+				host.Controls.Add(viewer);
+				host.Show();
+				var variation = new Variation(typeof(VariationDemo).GetMethod("Blue"));
+				var demo = viewer.Run(new DemoTag(typeof(VariationDemo), variation), false, "Variation Demo (Blue)");
+				Assert.Equal(System.Drawing.Color.Blue, demo.BackColor);
+				var texts = DemoTests.All(viewer).Select(c => c.Text).ToArray();
+				Assert.Contains("Variation Demo (Blue)", texts);
+				Assert.Contains("Turns the form blue.", texts);
+				viewer.Close();
+				Assert.True(demo.IsDisposed);
+			}
 		}
 	}
 }

@@ -27,19 +27,21 @@ namespace Tests
 
 		[System.Runtime.InteropServices.DllImport("libX11.so.6")]
 		static extern IntPtr XOpenDisplay(IntPtr name);
-		[System.Runtime.InteropServices.DllImport("libX11.so.6")]
-		static extern int XCloseDisplay(IntPtr display);
 
-		// WinForms opens the display once per process; the tests wait until it answers.
+		static IntPtr display;
+
+		// An X server resets whenever its last client leaves, and refuses connections meanwhile.
+		// The test process holds a connection of its own from the start, so the forms it makes and
+		// the programs it starts always find the display up.
 		static void WaitForDisplay()
 		{
-			for (int i = 0; i < 100; i++)
+			for (int i = 0; i < 100 && display == IntPtr.Zero; i++)
 			{
-				IntPtr display = XOpenDisplay(IntPtr.Zero);
-				if (display != IntPtr.Zero) { XCloseDisplay(display); return; }
-				System.Threading.Thread.Sleep(100);
+				display = XOpenDisplay(IntPtr.Zero);
+				if (display == IntPtr.Zero) System.Threading.Thread.Sleep(100);
 			}
-			Console.Error.WriteLine("No display answers at DISPLAY=" + Environment.GetEnvironmentVariable("DISPLAY"));
+			if (display == IntPtr.Zero)
+				Console.Error.WriteLine("No display answers at DISPLAY=" + Environment.GetEnvironmentVariable("DISPLAY"));
 		}
 
 		public static string TempDir()
