@@ -17,9 +17,10 @@ namespace Tests
 		internal static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
 			c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
-		internal static void ClickLink(Control parent, string text)
+		internal static void ClickLink(Control parent, string text) => ClickLink(All(parent).OfType<LinkLabel>().First(l => l.Text == text));
+
+		internal static void ClickLink(LinkLabel link)
 		{
-			var link = All(parent).OfType<LinkLabel>().First(l => l.Text == text);
 			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
 		}

@@ -12,6 +12,14 @@ namespace Tests
 {
 	public class DesignSurfaceTests
 	{
+		// The program that the surface's Run started.
+		internal static Process Running(C1DesignSurface surface)
+		{
+			const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+			var loader = typeof(C1DesignSurface).GetField("_designerLoader", flags).GetValue(surface);
+			return (Process)loader.GetType().GetField("run", flags).GetValue(loader);
+		}
+
 		[Fact]
 		public void L3_DesignSurfaceWritesBuildsRunsAndLoadsADesign()
 		{
@@ -32,8 +40,7 @@ namespace Tests
 			File.Delete(exe);
 			surface.Run();
 			Assert.True(File.Exists(exe));
-			var loader = typeof(C1DesignSurface).GetField("_designerLoader", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(surface);
-			var run = (Process)loader.GetType().GetField("run", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(loader);
+			var run = Running(surface);
 			Assert.False(run.HasExited);
 			run.Kill();
 

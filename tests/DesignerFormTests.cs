@@ -43,8 +43,7 @@ namespace Tests
 				string exe = Path.Combine(Util.Bin, "C1Designer.exe");
 				File.Delete(exe);
 				surface.Run();
-				var loader = typeof(C1DesignSurface).GetField("_designerLoader", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(surface);
-				var run = (Process)loader.GetType().GetField("run", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(loader);
+				var run = DesignSurfaceTests.Running(surface);
 				Assert.True(File.Exists(exe));
 				Assert.False(run.HasExited);
 				run.Kill();

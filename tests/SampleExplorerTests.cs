@@ -31,8 +31,6 @@ namespace Tests
 			return form;
 		}
 
-		static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
 		[Fact]
 		public void S1_ListsSamplesWithReadmeLanguageAndPicture()
 		{
@@ -45,14 +43,14 @@ namespace Tests
 
 			using (var form = Explore(root))
 			{
-				var list = Find<ListBox>(form, "listSamples");
+				var list = DemoTests.Find<ListBox>(form, "listSamples");
 				Assert.Equal(new[] { "Chart Sample (VB)", "Grid Sample (CS)" }, list.Items.Cast<object>().Select(o => o.ToString()));
-				var panel = Find<TableLayoutPanel>(form, "layoutPanel");
-				var rows = Enumerable.Range(0, 2).ToDictionary(r => Find<Label>(panel, r + "samp").Text);
-				Assert.Equal("VB", Find<Label>(panel, rows["Chart Sample"] + "lang").Text);
-				Assert.Equal("C#", Find<Label>(panel, rows["Grid Sample"] + "lang").Text);
-				Assert.Contains("About Grid Sample", Find<TextBox>(panel, rows["Grid Sample"] + "readme").Text);
-				Assert.NotNull(Find<PictureBox>(panel, "0picbox").Image);
+				var panel = DemoTests.Find<TableLayoutPanel>(form, "layoutPanel");
+				var rows = Enumerable.Range(0, 2).ToDictionary(r => DemoTests.Find<Label>(panel, r + "samp").Text);
+				Assert.Equal("VB", DemoTests.Find<Label>(panel, rows["Chart Sample"] + "lang").Text);
+				Assert.Equal("C#", DemoTests.Find<Label>(panel, rows["Grid Sample"] + "lang").Text);
+				Assert.Contains("About Grid Sample", DemoTests.Find<TextBox>(panel, rows["Grid Sample"] + "readme").Text);
+				Assert.NotNull(DemoTests.Find<PictureBox>(panel, "0picbox").Image);
 				Assert.Empty(panel.Controls.Find("2samp", true));
 			}
 		}
@@ -79,9 +77,7 @@ namespace Tests
 
 			using (var form = Explore(root))
 			{
-				var link = Find<LinkLabel>(form, "0link");
-				typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-					.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+				DemoTests.ClickLink(DemoTests.Find<LinkLabel>(form, "0link"));
 			}
 
 			Assert.True(File.Exists(Path.Combine(site, "Bin", "C1.Something.dll")));

@@ -19,6 +19,7 @@ namespace PritaDex
 		private ToolStripStatusLabel statusLabel = new ToolStripStatusLabel();
 		private C1HelpViewer helpViewer = new C1HelpViewer();
 		private INavigationView netView, aspNetView, toolsView, current;
+		private INavigationView[] views;
 
 		public MainForm()
 		{
@@ -49,7 +50,8 @@ namespace PritaDex
 			netView = new DemoView(this, C1PlatformEnum.Net);
 			aspNetView = new DemoView(this, C1PlatformEnum.AspNet);
 			toolsView = new GenericView(this);
-			foreach (INavigationView v in new INavigationView[] { netView, aspNetView, toolsView })
+			views = new INavigationView[] { netView, aspNetView, toolsView };
+			foreach (INavigationView v in views)
 				v.CategoryFilterChanged += new EventHandler(view_CategoryFilterChanged);
 			ShowView(netView);
 		}
@@ -140,7 +142,7 @@ namespace PritaDex
 		private void view_CategoryFilterChanged(object sender, EventArgs e)
 		{
 			INavigationView source = (INavigationView)sender;
-			foreach (INavigationView v in new INavigationView[] { netView, aspNetView, toolsView })
+			foreach (INavigationView v in views)
 				if (v != source) v.Category = source.Category;
 		}
 	}

@@ -76,11 +76,6 @@ namespace C1.C1DataExtender
 		/// <summary>Called at the end of the generated InitializeComponent.</summary>
 		protected void InitializeComponentNotification() { }
 
-		protected virtual void OnConnectionOpening(ConnectionOpeningEventArgs e)
-		{
-			ConnectionOpening?.Invoke(this, e);
-		}
-
 		bool IListSource.ContainsListCollection { get { return true; } }
 		IList IListSource.GetList() { return ((IListSource)dataSet).GetList(); }
 	}
@@ -347,11 +342,7 @@ namespace C1.C1DataExtender
 		public C1ViewRow Row { get; internal set; }
 	}
 
-	public class C1ViewColumnCalculateEventArgs : C1ViewRowEventArgs
-	{
-		public C1ViewColumn Column { get; internal set; }
-		public object Value { get; set; }
-	}
+	public class C1ViewColumnCalculateEventArgs : C1ViewRowEventArgs { }
 
 	public class C1ViewRowChangeEventArgs : C1ViewRowEventArgs { }
 
@@ -368,8 +359,5 @@ namespace C1.C1DataExtender
 		public C1DataView View { get; internal set; }
 	}
 
-	public class C1ViewFilterRowEventArgs : C1ViewRowEventArgs
-	{
-		public bool Accept { get; set; }
-	}
+	public class C1ViewFilterRowEventArgs : C1ViewRowEventArgs { }
 }

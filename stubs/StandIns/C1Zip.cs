@@ -46,11 +46,6 @@ namespace C1.C1Zip
 
 		internal C1ZipEntryCollection(C1ZipFile zip) { this.zip = zip; }
 
-		public int Count
-		{
-			get { using (var za = zip.Archive(ZipArchiveMode.Read)) return za.Entries.Count; }
-		}
-
 		/// <summary>The entry of that name, or null.</summary>
 		public C1ZipEntry this[string name]
 		{
