@@ -31,6 +31,15 @@ namespace Tests
 			Assert.Equal(new[] { 10248, 10250 }, orders.Select(o => o.OrderID));
 			Assert.Same(customer, orders[0].ParentCustomersRow);
 
+			foreach (var (country, category, who) in new[] { ("USA", "Seafood", "King"), ("UK", "Produce", "Buchanan"), ("USA", "Beverages", "Fuller"), ("UK", "Produce", "Dodsworth") })
+			{
+				var row = set.Employee_Orders.AddNew();
+				row.Country = country;
+				row.Category = category;
+				row.Salesperson = who;
+			}
+			Assert.Equal(new[] { "Buchanan", "Dodsworth", "Fuller", "King" }, Enumerable.Range(0, 4).Select(i => set.Employee_Orders[i].Salesperson));
+
 			using (var form = new Form())
 			{
 				var grid = new DataGridView { DataSource = set, DataMember = "Product Details", Dock = DockStyle.Fill };

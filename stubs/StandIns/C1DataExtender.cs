@@ -155,14 +155,22 @@ namespace C1.C1DataExtender
 			{
 				table = new DataTable(ViewName);
 				foreach (C1ViewColumn c in ColumnDefs)
-					if (!table.Columns.Contains(c.ColumnName)) table.Columns.Add(c.ColumnName, typeof(object));
-				if (Sort != null && table.Columns.Contains(Sort)) table.DefaultView.Sort = Sort;
+					if (!table.Columns.Contains(c.ColumnName)) table.Columns.Add(c.ColumnName, ColumnType(c.ColumnName));
 			}
 			if (table.DataSet != dataSet)
 			{
 				if (table.DataSet != null) table.DataSet.Tables.Remove(table);
 				dataSet.Tables.Add(table);
 			}
+			if (!string.IsNullOrEmpty(Sort)) table.DefaultView.Sort = Sort;
+		}
+
+		/// <summary>The type of the typed row's property for that column (spaces become '_'), else object.</summary>
+		Type ColumnType(string columnName)
+		{
+			var property = RowType.GetProperty(columnName.Replace(' ', '_'));
+			if (property == null) return typeof(object);
+			return Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
 		}
 
 		/// <summary>The typed rows of the view, in table order.</summary>
