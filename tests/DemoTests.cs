@@ -65,7 +65,7 @@ namespace Tests
 		}
 
 		internal static void Raise(Control c, string method) =>
-			typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+			c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
 
 		[Fact]
 		public void D2_SizerLaysOutKeepsFixedBandsAnimatesAndHighlights()

@@ -55,6 +55,52 @@ namespace Tests
 			}
 		}
 
+		// The rows run below the panel: a name click, PageDown and End scroll to them; a folder
+		// given relative to the current one is listed too.
+		[Fact]
+		public void S1_ScrollsToEveryRowAndTakesRelativeFolders()
+		{
+			string root = Util.TempDir();
+			for (int i = 0; i < 8; i++)
+				Sample(Path.Combine(root, "samples", "S" + i), "S" + i + "2005.csproj", "Sample " + i);
+
+			using (var form = Explore(root))
+			{
+				form.Show();
+				Application.DoEvents();
+				var list = DemoTests.Find<ListBox>(form, "listSamples");
+				var panel = DemoTests.Find<TableLayoutPanel>(form, "layoutPanel");
+				Func<int> top = () => -panel.AutoScrollPosition.Y;
+				var key = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+
+				var readme = DemoTests.Find<TextBox>(panel, "7readme");
+				int index = list.FindString(DemoTests.Find<Label>(panel, "7samp").Text);
+				var item = list.GetItemRectangle(index);
+				Assert.True(readme.Top >= panel.ClientSize.Height);
+				typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, item.X + 2, item.Y + 2, 0) });
+				list.SelectedIndex = index;
+				DemoTests.Raise(list, "OnSelectedIndexChanged");
+				Assert.InRange(readme.Top, 0, panel.ClientSize.Height - 1);
+
+				key.Invoke(form, new object[] { new KeyEventArgs(Keys.Home) });
+				Assert.Equal(0, top());
+				key.Invoke(form, new object[] { new KeyEventArgs(Keys.Next) });
+				Assert.Equal(panel.ClientSize.Height, top());
+				key.Invoke(form, new object[] { new KeyEventArgs(Keys.End) });
+				Assert.Equal(panel.DisplayRectangle.Height - panel.ClientSize.Height, top());
+			}
+
+			string helper = Path.Combine(Util.Bin, "ListSamples.exe");
+			var cp = new CompilerParameters(new[] { "System.dll", "System.Windows.Forms.dll", Path.Combine(Util.Bin, "SampleExplorer.exe") }) { OutputAssembly = helper, GenerateExecutable = true };
+			Assert.False(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(cp,
+				"class P { static void Main() { var f = new SampleExplorer.SampleExplorer(); System.Console.WriteLine(f.Text + \"|\" + ((System.Windows.Forms.ListBox)f.Controls[\"listSamples\"]).Items.Count); } }").Errors.HasErrors);
+			string cwd = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = root;
+			try { Assert.Equal("Samples of samples|8", Util.Run(helper, "samples").output.Trim()); }
+			finally { Environment.CurrentDirectory = cwd; }
+		}
+
 		[Fact]
 		public void S2_LaunchCopiesSiteAssembliesAndOpensTheIde()
 		{

@@ -108,6 +108,7 @@ namespace SampleExplorer
                                 {
                                     // Every plain argument is scanned, but only the first becomes
                                     // the root used for the fallback title.
+                                    cmds[i] = Path.GetFullPath(cmds[i]);
                                     if (root == null)
                                         root = cmds[i];
                                     ProcessDirectory(cmds[i]);
@@ -134,7 +135,7 @@ namespace SampleExplorer
             gMeasure = null;
 
             if ((this.Text == null) || (this.Text.Length == 0))
-                this.Text = "Samples of " + root.Substring(root.LastIndexOf('\\') + 1);
+                this.Text = "Samples of " + root.Substring(root.LastIndexOfAny(new char[] { '\\', Path.DirectorySeparatorChar }) + 1);
         }
 
         static private void PrepEnv(string fpath, string vsRev)
@@ -238,10 +239,25 @@ namespace SampleExplorer
         {
             /// <summary>
             /// Hands the message straight to the base WndProc, so the panel handles it at once,
-            /// without the message queue.
+            /// without the message queue. WM_VSCROLL, which Mono's panel ignores, moves the
+            /// scroll position itself: a line or a page up, a page down, the top or the bottom.
             /// </summary>
             public void SendMessage(int msg, int wparm, int lparm)
             {
+                if (msg == 0x0115)
+                {
+                    int y = -AutoScrollPosition.Y;
+                    switch (wparm)
+                    {
+                        case 0: y -= VerticalScroll.SmallChange; break;
+                        case 2: y -= ClientSize.Height; break;
+                        case 3: y += ClientSize.Height; break;
+                        case 6: y = 0; break;
+                        case 7: y = DisplayRectangle.Height; break;
+                    }
+                    AutoScrollPosition = new Point(0, y);
+                    return;
+                }
                 Message m;
                 m = new Message();
                 m.LParam = (IntPtr)lparm;
@@ -352,6 +368,8 @@ namespace SampleExplorer
                 }
 
                 int prow = layoutPanel.RowCount - 1;
+                // The scroll range covers every 200-pixel row and its single-pixel cell borders.
+                layoutPanel.AutoScrollMinSize = new Size(0, (prow + 1) * 201 + 1);
                 Panel p = new Panel();
                 p.Dock = DockStyle.Fill;
                 p.Visible = true;
