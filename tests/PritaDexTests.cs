@@ -43,8 +43,14 @@ namespace Tests
 				"True DBGrid", "True DBGrid > Grid Schedule", "Sizer", "Sizer > Sizer New Features", "SpellChecker", "SpellChecker > C1SpellChecker Component",
 				"Studio Enterprise", "Studio Enterprise > Visual Styles" }, Paths(Tree.TreeView.Nodes));
 
+			// A demo stays selected while the category empties the tree; switching views then
+			// finds the selection gone.
+			Tree.TreeView.SelectedNode = Node("Menus and Toolbars > NavBar and TopicBar > NFL 2006 Schedule");
 			Filter.Items.OfType<ToolStripComboBox>().ElementAt(1).SelectedItem = "Grids";
 			Assert.Equal(new[] { "True DBGrid", "True DBGrid > Grid Schedule" }, Paths(Tree.TreeView.Nodes));
+			main.ExecuteCommand("aspnet");
+			main.ExecuteCommand("net");
+			Assert.Equal("True DBGrid", Tree.TreeView.SelectedNode?.FullPath);
 		}
 
 		[Fact]
@@ -54,6 +60,10 @@ namespace Tests
 			var demo = Assert.IsType<Demo.C1Command.NFL2006>(Tree.Tag);
 			Assert.Same(Viewer, demo.Parent.Parent.Parent);
 			Assert.Contains("NFL 2006 Schedule", DemoTests.All(Viewer).Select(c => c.Text));
+			// The whole description shows, however many lines it wraps to.
+			var description = DemoTests.All(Viewer).OfType<Label>().Single(l => l.Text == demo.DemoDescription);
+			using (var g = description.CreateGraphics())
+				Assert.True(g.MeasureString(description.Text, description.Font, description.Width).Height <= description.Height);
 			Assert.Contains(DemoTests.All(Viewer).OfType<TextBox>(), t => t.Text.Contains("class NFL2006"));
 			Assert.IsType<ActionListDropDown>(Filter.DropDownButton.DropDown);
 
@@ -136,20 +146,32 @@ namespace Tests
 			Assert.Equal(new[] { "True DBGrid", "True DBGrid > Grid Schedule" }, Paths(Tree.TreeView.Nodes));
 		}
 
+		// A demo's screenshot is what the screen shows of it; a variation's readme is its own
+		// description.
 		[Fact]
 		public void P8_CaptureWritesScreenshotAndReadmeOfTheDemo()
 		{
 			string zip = System.IO.Path.Combine(Util.Bin, "PritaDex.zip");
 			System.IO.File.Delete(zip);
+			var capture = typeof(C1NavigationTree).GetMethod("buttonCapture_Click", BindingFlags.NonPublic | BindingFlags.Instance);
 			Tree.TreeView.SelectedNode = Node("Menus and Toolbars > NavBar and TopicBar > NFL 2006 Schedule");
-			typeof(C1NavigationTree).GetMethod("buttonCapture_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tree, new object[] { null, EventArgs.Empty });
+			Application.DoEvents();
+			capture.Invoke(Tree, new object[] { null, EventArgs.Empty });
+			var variation = Tree.TreeView.Nodes.Add("Variation Demo").Nodes.Add("Blue");
+			variation.Tag = new DemoTag(typeof(VariationDemo), new Variation(typeof(VariationDemo).GetMethod("Blue")));
+			Tree.TreeView.SelectedNode = variation;
+			capture.Invoke(Tree, new object[] { null, EventArgs.Empty });
 
 			using (var archive = System.IO.Compression.ZipFile.OpenRead(zip))
 			{
 				string path = "Menus and Toolbars/NavBar and TopicBar/NFL 2006 Schedule/";
-				Assert.True(archive.GetEntry(path + "screenshot.png").Length > 0);
-				using (var r = new System.IO.StreamReader(archive.GetEntry(path + "readme.txt").Open()))
-					Assert.Equal(((C1DemoForm)Tree.Tag).DemoDescription, r.ReadToEnd());
+				using (var png = new System.Drawing.Bitmap(archive.GetEntry(path + "screenshot.png").Open()))
+				{
+					var colors = Enumerable.Range(0, png.Width * png.Height).Select(i => png.GetPixel(i % png.Width, i / png.Width)).Distinct();
+					Assert.True(colors.Take(2).Count() > 1);
+				}
+				using (var r = new System.IO.StreamReader(archive.GetEntry("Variation Demo/Blue/readme.txt").Open()))
+					Assert.Equal("Turns the form blue.", r.ReadToEnd());
 			}
 		}
 

@@ -29,10 +29,8 @@ namespace PritaDex
 			header.Height = 28;
 			description.Dock = DockStyle.Top;
 			description.AutoSize = false;
-			description.Height = 40;
 			instructions.Dock = DockStyle.Top;
 			instructions.AutoSize = false;
-			instructions.Height = 32;
 			instructions.ForeColor = SystemColors.GrayText;
 			foreach (TextBox t in new TextBox[] { code, design })
 			{
@@ -101,6 +99,26 @@ namespace PritaDex
 		{
 			description.Text = (variation != null && variation.Description.Length > 0) ? variation.Description : demo.DemoDescription;
 			instructions.Text = (variation != null) ? variation.InheritInstructions(demo) : demo.DemoInstructions;
+			FitTexts();
+		}
+
+		/// <summary>
+		/// The description and the instructions are as high as their wrapped text.
+		/// </summary>
+		private void FitTexts()
+		{
+			if (Parent == null) return;
+			foreach (Label l in new Label[] { description, instructions })
+				l.Height = TextRenderer.MeasureText(l.Text, l.Font, new Size(ClientSize.Width, 0), TextFormatFlags.WordBreak).Height + 4;
+		}
+
+		/// <summary>
+		/// The texts are fitted to the new width before the viewer lays out its parts.
+		/// </summary>
+		protected override void OnResize(EventArgs e)
+		{
+			FitTexts();
+			base.OnResize(e);
 		}
 
 		private void demo_TextChanged(object sender, EventArgs e)

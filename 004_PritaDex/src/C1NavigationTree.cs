@@ -390,6 +390,7 @@ namespace PritaDex
 			// Only products are filtered. Features, demos and variations under a hidden product
 			// drop out because their parent node is null.
 			viewProduct.RowFilter = c1DevToolFilter1.CategoryFilter;
+			treeView1.SelectedNode = null;
 			treeView1.Nodes.Clear();
 			// Products, features, demos and variations must be added in this order, since each
 			// child looks up a node set by the pass before it.
@@ -699,7 +700,7 @@ namespace PritaDex
 					// taken.
 					Application.DoEvents();
 				}
-				Variation v = n.Tag as Variation;
+				Variation v = (n.Tag is DemoTag) ? ((DemoTag)n.Tag).Variation : null;
 				// For example, "Grid > Sorting > Basic" becomes entry
 				// "Grid/Sorting/Basic/screenshot.png".
 				string path = (n.FullPath.Replace(treeView1.PathSeparator, "/"));

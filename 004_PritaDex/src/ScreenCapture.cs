@@ -4,14 +4,16 @@ using System.Windows.Forms;
 namespace PritaDex
 {
 	/// <summary>
-	/// Captures what a control shows.
+	/// Captures what a control shows: the screen over its client area.
 	/// </summary>
 	public static class ScreenCapture
 	{
 		public static Bitmap GetControlImage(Control c)
 		{
-			Bitmap bmp = new Bitmap(System.Math.Max(1, c.Width), System.Math.Max(1, c.Height));
-			c.DrawToBitmap(bmp, new Rectangle(Point.Empty, bmp.Size));
+			Rectangle area = c.RectangleToScreen(c.ClientRectangle);
+			Bitmap bmp = new Bitmap(System.Math.Max(1, area.Width), System.Math.Max(1, area.Height));
+			using (Graphics g = Graphics.FromImage(bmp))
+				g.CopyFromScreen(area.Location, Point.Empty, bmp.Size);
 			return bmp;
 		}
 	}
