@@ -47,6 +47,43 @@ namespace Tests
 				Assert.True(File.Exists(exe));
 				Assert.False(run.HasExited);
 				run.Kill();
+
+				// The saved design, loaded back into a new designer, keeps its controls in its code
+				// and in the next run.
+				string saved = Path.ChangeExtension(exe, ".cs");
+				var domain = System.AppDomain.CreateDomain("design", null, new System.AppDomainSetup { ApplicationBase = Util.Bin + "/" });
+				try
+				{
+					var again = (DesignerLoad)domain.CreateInstanceFromAndUnwrap(typeof(DesignerLoad).Assembly.Location, typeof(DesignerLoad).FullName);
+					code = again.LoadAndRun(saved);
+				}
+				finally { System.AppDomain.Unload(domain); }
+				foreach (string text in new[] { code, File.ReadAllText(saved) })
+				{
+					Assert.Contains(button.Name, text);
+					Assert.Contains(box.Name, text);
+					Assert.Contains("\"Hello\"", text);
+				}
+			}
+		}
+	}
+
+	public class DesignerLoad : System.MarshalByRefObject
+	{
+		// Loads a saved design into a new designer window, shows its code, runs it, and returns
+		// the code.
+		public string LoadAndRun(string path)
+		{
+			using (var designer = new C1DesignerForm())
+			{
+				designer.Show();
+				var surface = (C1DesignSurface)typeof(C1DesignerForm).GetField("surface", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(designer);
+				surface.Load(path);
+				designer.ShowCode("C#");
+				string code = DemoTests.All(designer).OfType<TextBox>().Single(t => t.Multiline && t.ReadOnly).Text;
+				surface.Run();
+				DesignSurfaceTests.Running(surface).Kill();
+				return code;
 			}
 		}
 	}

@@ -122,7 +122,7 @@ namespace Tests
 			toc.SelectedNode = toc.Nodes[0].Nodes[1];
 			Assert.Equal("http://helpcentral.example/docs/Help.xml/running.htm", help.NodeUrl);
 
-			help.SyncToc("http://helpcentral.example/docs/Help.xml/nfl2006.htm");
+			main.VisitUrl("http://helpcentral.example/docs/Help.xml/nfl2006.htm");
 			Assert.Equal("Demos > NFL 2006 Schedule".Replace(" > ", toc.PathSeparator), toc.SelectedNode.FullPath);
 
 			var strip = DemoTests.All(help).OfType<ToolStrip>().Single();

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -38,11 +39,19 @@ namespace Tests
 		public void P11_WebDemoCodeComesFromTheLocalSite()
 		{
 			int port = FreePort();
-			WebServer.Instance.Initialize("http://localhost", port, "http://remote.invalid", "/PritaDex");
 			try
 			{
-				using (var form = new C1WebDemoForm { Tag = "/PritaDex/Sample.aspx" })
+				// Two web demos one after the other, as the tree shows them in the viewer.
+				using (var main = new PritaDex.MainForm())
 				{
+					WebServer.Instance.Initialize("http://localhost", port, "http://remote.invalid", "/PritaDex");
+					main.Show();
+					main.ExecuteCommand("aspnet");
+					var tree = DemoTests.All(main).OfType<PritaDex.C1NavigationTree>().Single().TreeView;
+					tree.SelectedNode = tree.Nodes[0].Nodes[0];
+					System.Windows.Forms.Application.DoEvents();
+					tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+					var form = Assert.IsType<C1WebDemoForm>(tree.Parent.Tag);
 					string url = WebServer.Instance.ValidateUrl("/PritaDex/Sample.aspx");
 					Assert.Equal("http://localhost:" + port + "/PritaDex/Sample.aspx", url);
 					Assert.Contains("__C1Description", WaitFor(url));

@@ -30,7 +30,9 @@ namespace PritaDex
                 // Page script reaches the host through window.external. WebBrowser requires this
                 // object to be COM-visible.
                 wb.ObjectForScripting = host;
-                wb.Navigate(url);
+                // Without an HTML engine (Mono), a browser made after another was disposed cannot
+                // navigate: the page stays blank.
+                try { wb.Navigate(url); } catch (NullReferenceException) { }
             }
             viewer = wb;
             container = host;

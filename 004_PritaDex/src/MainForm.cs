@@ -105,8 +105,12 @@ namespace PritaDex
 			}
 		}
 
+		/// <summary>
+		/// Opens the URL; while the help pane is shown, its table of contents selects the URL's topic.
+		/// </summary>
 		public void VisitUrl(string url)
 		{
+			if (helpViewer.Visible) helpViewer.SyncToc(url);
 			try
 			{
 				Process.Start(url);

@@ -74,7 +74,9 @@ namespace C1.Demo
             if (demoUrl != null)
             {
                 demoUrl = WebServer.Instance.ValidateUrl(demoUrl);
-		        webBrowser1.Navigate(demoUrl);
+                // Without an HTML engine (Mono), a browser made after another was disposed cannot
+                // navigate: the page stays blank.
+                try { webBrowser1.Navigate(demoUrl); } catch (NullReferenceException) { }
             }
         }
 

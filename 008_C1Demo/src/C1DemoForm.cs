@@ -92,6 +92,23 @@ namespace C1.Demo {
 			foreach (Control ctrl in controls) {
 				f.Controls.Remove(ctrl);
 				formR.Controls.Add(ctrl);
+				AddToDesign(host, t, ctrl);
+			}
+		}
+
+		/// <summary>
+		/// Sites a loaded control, and the controls inside it, in the design under its own name when
+		/// the saved form declares a field of that name. Siting sets a control's Text to its name,
+		/// so the loaded Text is put back.
+		/// </summary>
+		private static void AddToDesign(IDesignerHost host, Type form, Control ctrl) {
+			if (form.GetField(ctrl.Name, BindingFlags.NonPublic | BindingFlags.Instance) != null) {
+				string text = ctrl.Text;
+				host.Container.Add(ctrl, ctrl.Name);
+				ctrl.Text = text;
+			}
+			foreach (Control child in ctrl.Controls) {
+				AddToDesign(host, form, child);
 			}
 		}
 		public void Run() {
