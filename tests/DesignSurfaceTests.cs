@@ -21,7 +21,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void L3_DesignSurfaceWritesBuildsRunsAndLoadsADesign()
+		public void L3_DesignSurfaceWritesAndRunsADesign()
 		{
 			var surface = new C1DesignSurface();
 			var host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
@@ -43,28 +43,6 @@ namespace Tests
 			var run = Running(surface);
 			Assert.False(run.HasExited);
 			run.Kill();
-
-			// Load compiles against every assembly the program has loaded: it runs in a domain of
-			// its own, as in the program, and not among the test host's assemblies.
-			var domain = AppDomain.CreateDomain("design", null, new AppDomainSetup { ApplicationBase = Util.Bin + "/" });
-			try
-			{
-				var loader2 = (DesignLoad)domain.CreateInstanceFromAndUnwrap(typeof(DesignLoad).Assembly.Location, typeof(DesignLoad).FullName);
-				Assert.Equal(new[] { "Button:Press" }, loader2.Load(Path.ChangeExtension(exe, ".cs")));
-			}
-			finally { AppDomain.Unload(domain); }
-		}
-	}
-
-	public class DesignLoad : MarshalByRefObject
-	{
-		// The controls that a saved design puts on a new surface's root form.
-		public string[] Load(string path)
-		{
-			var surface = new C1DesignSurface();
-			surface.Load(path);
-			var root = (Form)((IDesignerHost)surface.GetService(typeof(IDesignerHost))).RootComponent;
-			return root.Controls.Cast<Control>().Select(c => c.GetType().Name + ":" + c.Text).ToArray();
 		}
 	}
 }

@@ -49,7 +49,8 @@ namespace Tests
 				run.Kill();
 
 				// The saved design, loaded back into a new designer, keeps its controls in its code
-				// and in the next run.
+				// and in the next run. Load compiles against every assembly loaded, so it runs in a
+				// domain of its own, as in the program, and not among the test host's assemblies.
 				string saved = Path.ChangeExtension(exe, ".cs");
 				var domain = System.AppDomain.CreateDomain("design", null, new System.AppDomainSetup { ApplicationBase = Util.Bin + "/" });
 				try
