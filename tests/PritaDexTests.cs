@@ -175,6 +175,31 @@ namespace Tests
 			}
 		}
 
+		// The pages that the browsers open as res://<folder>C1StudioLiveResources.dll/23/<page>,
+		// read back from the built library's Win32 resources.
+		[Fact]
+		public void P7_ResourceLibraryHoldsTheStartAndProductPages()
+		{
+			var psi = new System.Diagnostics.ProcessStartInfo("llvm-readobj", "--coff-resources \"" + System.IO.Path.Combine(Util.Bin, "C1StudioLiveResources.dll") + "\"")
+			{ UseShellExecute = false, RedirectStandardOutput = true };
+			string dump;
+			using (var p = System.Diagnostics.Process.Start(psi)) dump = p.StandardOutput.ReadToEnd();
+			var pages = new System.Collections.Generic.Dictionary<string, System.Text.StringBuilder>();
+			System.Text.StringBuilder page = null;
+			foreach (string line in dump.Split('\n'))
+			{
+				var name = System.Text.RegularExpressions.Regex.Match(line, @"Name: (\S+) \[");
+				var data = System.Text.RegularExpressions.Regex.Match(line, @"^\s+[0-9A-F]{4}: ([0-9A-F ]+?)\s+\|");
+				if (name.Success) pages[name.Groups[1].Value] = page = new System.Text.StringBuilder();
+				else if (data.Success)
+					foreach (string word in data.Groups[1].Value.Split(' '))
+						for (int i = 0; i < word.Length; i += 2) page.Append((char)Convert.ToByte(word.Substring(i, 2), 16));
+			}
+			Assert.Equal(new[] { "ASPNETDEMOS.HTML", "NETDEMOS.HTML", "PRODUCT.HTML" }, pages.Keys.OrderBy(k => k));
+			Assert.Contains("function SetProduct(tag, sum, url)", pages["PRODUCT.HTML"].ToString());
+			Assert.Contains("window.external.ExecuteCommand('aspnet')", pages["NETDEMOS.HTML"].ToString());
+		}
+
 		[Fact]
 		public void P9_VersionLabelShowsBuildAndClickOnce()
 		{
