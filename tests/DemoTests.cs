@@ -159,6 +159,16 @@ namespace Tests
 				Assert.True(Find<Panel>(form, "panelCommand").Visible);
 				Assert.Equal(new[] { "System", "OfficeXP" }, styles());
 				Assert.Equal(C1.Win.C1Command.VisualStyle.System, toolBar.VisualStyle);
+				// Each out-bar tool bar shows the commands of its links.
+				foreach (var tb in All(form).OfType<C1.Win.C1Command.C1ToolBar>())
+					Assert.Equal(tb.CommandLinks.OrderBy(l => l.SortOrder).Select(l => l.Command.Text), tb.Items.Cast<ToolStripItem>().Select(i => i.Text));
+				// A style shows in the colours of the command controls and of their buttons.
+				var outBarButton = All(Find<Control>(form, "c1OutBar1")).OfType<Button>().First();
+				var system = new[] { toolBar.BackColor, outBarButton.FlatAppearance.BorderColor };
+				ClickLink(bar, "OfficeXP");
+				Assert.NotEqual(system, new[] { toolBar.BackColor, outBarButton.FlatAppearance.BorderColor });
+				ClickLink(bar, "System");
+				Assert.Equal(system, new[] { toolBar.BackColor, outBarButton.FlatAppearance.BorderColor });
 
 				ClickLink(bar, "C1Ribbon");
 				Assert.True(Find<Panel>(form, "panelRibbon").Visible);
@@ -166,8 +176,10 @@ namespace Tests
 				Assert.Equal(Enum.GetNames(typeof(C1.Win.C1Ribbon.VisualStyle)), styles());
 				Assert.Equal(C1.Win.C1Ribbon.VisualStyle.Office2007Blue, ribbon.VisualStyle);
 
+				var blue = ribbon.BackColor;
 				ClickLink(bar, "Black");
 				Assert.Equal(C1.Win.C1Ribbon.VisualStyle.Black, ribbon.VisualStyle);
+				Assert.NotEqual(blue, ribbon.BackColor);
 				var black = (C1.Win.C1Ribbon.RibbonToggleButton)typeof(Demo.C1Command.VisualStyles).GetField("blackStyleButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 				Assert.True(black.Pressed);
 				Assert.Equal(C1.Win.C1Command.VisualStyle.System, toolBar.VisualStyle);

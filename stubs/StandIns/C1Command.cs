@@ -15,6 +15,51 @@ namespace C1.Win.C1Command
 	[Flags]
 	public enum ButtonLookFlags { Default = 0, Text = 1, Image = 2 }
 
+	/// <summary>
+	/// The plain colours of a visual style on a control and the parts it draws: System takes the
+	/// system colours, any other style its own back and border colours; Custom leaves them as set.
+	/// </summary>
+	static class StyleColors
+	{
+		internal static void Apply(Control control, VisualStyle style)
+		{
+			if (style == VisualStyle.System) Paint(control, SystemColors.Control, SystemColors.ControlDark);
+			else if (style == VisualStyle.OfficeXP) Paint(control, Color.FromArgb(251, 250, 247), Color.FromArgb(10, 36, 106));
+		}
+
+		/// <summary>
+		/// The control takes the colours, and so do the parts it draws that would not show them
+		/// otherwise: tab pages, tool strips and buttons, which are drawn flat with the border
+		/// colour. Dark back colours take white text.
+		/// </summary>
+		internal static void Paint(Control control, Color back, Color border)
+		{
+			Color fore = back.GetBrightness() < 0.5 ? Color.White : SystemColors.ControlText;
+			control.BackColor = back;
+			control.ForeColor = fore;
+			// Mono's ToolStrip keeps colours of its own, set through the ToolStrip type.
+			if (control is ToolStrip strip)
+			{
+				strip.RenderMode = ToolStripRenderMode.System;
+				strip.BackColor = back;
+				strip.ForeColor = fore;
+			}
+			if (control is ButtonBase button)
+			{
+				button.FlatStyle = FlatStyle.Flat;
+				button.FlatAppearance.BorderColor = border;
+			}
+			Paint(control.Controls, back, border);
+		}
+
+		static void Paint(Control.ControlCollection parts, Color back, Color border)
+		{
+			foreach (Control part in parts)
+				if (part is ButtonBase || part is TabPage || part is ToolStrip) Paint(part, back, border);
+				else Paint(part.Controls, back, border);
+		}
+	}
+
 	/// <summary>A command: its text and image, shown by the tool bars that link to it.</summary>
 	public class C1Command : Component
 	{
@@ -39,10 +84,15 @@ namespace C1.Win.C1Command
 		public VisualStyle VisualStyle { get; set; }
 	}
 
+	/// <summary>A command on a tool bar; setting its command or order shows it there.</summary>
 	public class C1CommandLink
 	{
-		public C1Command Command { get; set; }
-		public int SortOrder { get; set; }
+		internal Action Changed;
+		C1Command command;
+		int sortOrder;
+
+		public C1Command Command { get { return command; } set { command = value; Changed?.Invoke(); } }
+		public int SortOrder { get { return sortOrder; } set { sortOrder = value; Changed?.Invoke(); } }
 	}
 
 	public class C1CommandLinks : Collection<C1CommandLink>
@@ -57,6 +107,7 @@ namespace C1.Win.C1Command
 		protected override void InsertItem(int index, C1CommandLink item)
 		{
 			base.InsertItem(index, item);
+			item.Changed = Changed;
 			Changed?.Invoke();
 		}
 	}
@@ -73,9 +124,15 @@ namespace C1.Win.C1Command
 		public C1CommandLinks CommandLinks { get; private set; }
 		public C1CommandHolder CommandHolder { get; set; }
 		public ButtonLookFlags ButtonLookVert { get; set; }
-		public bool Horizontal { get; set; }
+		/// <summary>A tool bar that is not horizontal stacks its buttons from top to bottom.</summary>
+		public bool Horizontal
+		{
+			get { return LayoutStyle != ToolStripLayoutStyle.VerticalStackWithOverflow; }
+			set { LayoutStyle = value ? ToolStripLayoutStyle.HorizontalStackWithOverflow : ToolStripLayoutStyle.VerticalStackWithOverflow; }
+		}
 		public bool Movable { get; set; }
-		public VisualStyle VisualStyle { get; set; }
+		VisualStyle visualStyle;
+		public VisualStyle VisualStyle { get { return visualStyle; } set { visualStyle = value; StyleColors.Apply(this, value); } }
 		public VisualStyle VisualStyleBase { get; set; }
 
 		void Rebuild()
@@ -99,7 +156,8 @@ namespace C1.Win.C1Command
 
 		public TabStyleEnum TabStyle { get; set; }
 		public int TabsSpacing { get; set; }
-		public VisualStyle VisualStyle { get; set; }
+		VisualStyle visualStyle;
+		public VisualStyle VisualStyle { get { return visualStyle; } set { visualStyle = value; StyleColors.Apply(this, value); } }
 		public VisualStyle VisualStyleBase { get; set; }
 	}
 
@@ -109,8 +167,9 @@ namespace C1.Win.C1Command
 	public class C1OutBar : Panel, ISupportInitialize
 	{
 		int selected;
+		VisualStyle visualStyle;
 
-		public VisualStyle VisualStyle { get; set; }
+		public VisualStyle VisualStyle { get { return visualStyle; } set { visualStyle = value; StyleColors.Apply(this, value); } }
 		public VisualStyle VisualStyleBase { get; set; }
 
 		public void BeginInit() { }
@@ -169,7 +228,8 @@ namespace C1.Win.C1Command
 		public event EventHandler ButtonClick;
 
 		public int StackButtonCount { get; set; }
-		public VisualStyle VisualStyle { get; set; }
+		VisualStyle visualStyle;
+		public VisualStyle VisualStyle { get { return visualStyle; } set { visualStyle = value; StyleColors.Apply(this, value); } }
 		public VisualStyle VisualStyleBase { get; set; }
 
 		/// <summary>The index of the selected panel, in the order the panels were added.</summary>
@@ -271,7 +331,8 @@ namespace C1.Win.C1Command
 		public C1TopicPageCollection Pages { get; private set; }
 		public ImageList ImageList { get; set; }
 		public Padding PagePadding { get; set; }
-		public VisualStyle VisualStyle { get; set; }
+		VisualStyle visualStyle;
+		public VisualStyle VisualStyle { get { return visualStyle; } set { visualStyle = value; StyleColors.Apply(this, value); } }
 		public VisualStyle VisualStyleBase { get; set; }
 
 		/// <summary>The first link with that text, or null.</summary>

@@ -486,8 +486,26 @@ namespace C1.Win.C1Ribbon
 			{
 				if (visualStyle == value) return;
 				visualStyle = value;
+				PaintStyle();
 				VisualStyleChanged?.Invoke(this, EventArgs.Empty);
 			}
+		}
+
+		/// <summary>Back and border colours of each style, in the order of VisualStyle.</summary>
+		static readonly Color[,] styleColors =
+		{
+			{ Color.FromArgb(191, 219, 255), Color.FromArgb(101, 147, 207) },
+			{ Color.FromArgb(208, 212, 221), Color.FromArgb(141, 141, 141) },
+			{ Color.FromArgb(83, 83, 83), Color.FromArgb(30, 30, 30) },
+			{ Color.FromArgb(213, 228, 242), Color.FromArgb(125, 162, 206) },
+			{ Color.FromArgb(229, 231, 235), Color.FromArgb(165, 172, 181) },
+			{ Color.FromArgb(118, 118, 118), Color.FromArgb(60, 60, 60) },
+		};
+
+		/// <summary>The ribbon and the strips it draws show the colours of its style.</summary>
+		void PaintStyle()
+		{
+			C1.Win.C1Command.StyleColors.Paint(this, styleColors[(int)visualStyle, 0], styleColors[(int)visualStyle, 1]);
 		}
 
 		protected internal virtual void OnRibbonEvent(RibbonEventArgs e)
@@ -519,6 +537,7 @@ namespace C1.Win.C1Ribbon
 				page.Controls.Add(strip);
 				pages.TabPages.Add(page);
 			}
+			PaintStyle();
 		}
 	}
 
