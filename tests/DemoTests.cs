@@ -119,11 +119,43 @@ namespace Tests
 				var ribbon = Find<C1.Win.C1Ribbon.C1Ribbon>(form, "c1Ribbon1");
 				T Item<T>(string name) => (T)typeof(Demo.C1Command.SpellChecker).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
-				rtb.Text = "The quick brown fox jumpd over the lazy dog.";
-				Assert.Equal(1, Item<C1.Win.C1SpellChecker.C1SpellChecker>("c1SpellChecker1").CheckControl(rtb, false));
-				rtb.Select(0, 0);
+				// The Spelling button's dialog shows "recieved" first: Change All puts "received" in
+				// both places, and Ignore passes "leter", the last error, which closes the dialog.
+				rtb.Text = "Yesterday I recieved a leter and I recieved a card.";
+				string shown = null, next = null;
+				var timer = new Timer { Interval = 50 };
+				timer.Tick += delegate
+				{
+					var dialog = Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.Text == "Spelling");
+					if (dialog == null) return;
+					timer.Stop();
+					try
+					{
+						Func<string> word = () => All(dialog).OfType<TextBox>().First(t => t.ReadOnly).Text;
+						shown = word();
+						All(dialog).OfType<ListBox>().Single().SelectedItem = "received";
+						Click(dialog, "Change All");
+						next = word();
+						Click(dialog, "Ignore");
+						Assert.False(dialog.Visible);
+					}
+					finally { dialog.Close(); }
+				};
+				timer.Start();
 				RibbonView(ribbon, "Spelling").PerformClick();
-				Assert.Equal("jumpd", rtb.SelectedText);
+				Assert.Equal(("recieved", "leter"), (shown, next));
+				Assert.Equal("Yesterday I received a leter and I received a card.", rtb.Text);
+
+				// A right-click on "leter" offers its suggestions; picking "letter" puts it in place.
+				var at = rtb.GetPositionFromCharIndex(rtb.Text.IndexOf("leter") + 2);
+				typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(rtb, new object[] { new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y + 2, 0) });
+				var menu = (ContextMenuStrip)typeof(C1.Win.C1SpellChecker.C1SpellChecker).GetField("menu", BindingFlags.NonPublic | BindingFlags.Instance)
+					.GetValue(Item<C1.Win.C1SpellChecker.C1SpellChecker>("c1SpellChecker1"));
+				Assert.True(menu.Visible);
+				menu.Items.Cast<ToolStripItem>().Single(i => i.Text == "letter").PerformClick();
+				menu.Close();
+				Assert.Equal("Yesterday I received a letter and I received a card.", rtb.Text);
 
 				rtb.Select(4, 5);
 				Assert.True(Item<C1.Win.C1Ribbon.RibbonButton>("CutButton").Enabled && Item<C1.Win.C1Ribbon.RibbonButton>("CopyButton").Enabled);

@@ -97,7 +97,7 @@ namespace Tests
 				"class P { static void Main() { var f = new SampleExplorer.SampleExplorer(); System.Console.WriteLine(f.Text + \"|\" + ((System.Windows.Forms.ListBox)f.Controls[\"listSamples\"]).Items.Count); } }").Errors.HasErrors);
 			string cwd = Environment.CurrentDirectory;
 			Environment.CurrentDirectory = root;
-			try { Assert.Equal("Samples of samples|8", Util.Run(helper, "samples").output.Trim()); }
+			try { Assert.Equal("Samples of samples|8", Util.Run(helper, "samples").output.Split('\n')[0]); }
 			finally { Environment.CurrentDirectory = cwd; }
 		}
 

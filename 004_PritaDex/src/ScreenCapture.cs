@@ -4,13 +4,14 @@ using System.Windows.Forms;
 namespace PritaDex
 {
 	/// <summary>
-	/// Captures what a control shows: the screen over its client area.
+	/// Captures what a control shows: the screen over its client area, as far as it is on the
+	/// screen.
 	/// </summary>
 	public static class ScreenCapture
 	{
 		public static Bitmap GetControlImage(Control c)
 		{
-			Rectangle area = c.RectangleToScreen(c.ClientRectangle);
+			Rectangle area = Rectangle.Intersect(c.RectangleToScreen(c.ClientRectangle), SystemInformation.VirtualScreen);
 			Bitmap bmp = new Bitmap(System.Math.Max(1, area.Width), System.Math.Max(1, area.Height));
 			using (Graphics g = Graphics.FromImage(bmp))
 				g.CopyFromScreen(area.Location, Point.Empty, bmp.Size);

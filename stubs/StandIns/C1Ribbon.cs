@@ -570,37 +570,151 @@ namespace C1.Win.C1Ribbon
 
 namespace C1.Win.C1SpellChecker
 {
+	using System.Linq;
+	using System.Text.RegularExpressions;
+
 	/// <summary>
 	/// Checks the words of the controls it is given against Debian's en_US Hunspell dictionary
-	/// (package hunspell-en-us), through WeCantSpell.Hunspell.
+	/// (package hunspell-en-us), through WeCantSpell.Hunspell: a right-click on a misspelled word
+	/// of a checked control offers its suggestions, and CheckControl walks the errors in a dialog.
 	/// </summary>
 	public class C1SpellChecker : Component, ISupportInitialize
 	{
 		const string Dictionary = "/usr/share/hunspell/en_US.dic";
 		static WeCantSpell.Hunspell.WordList words;
 		readonly Dictionary<Control, bool> checking = new Dictionary<Control, bool>();
+		readonly ContextMenuStrip menu = new ContextMenuStrip();
 
 		public C1SpellChecker(IContainer container) { container.Add(this); }
 
 		public void BeginInit() { }
 		public void EndInit() { }
 
-		/// <summary>Marks the control as one whose text is spell checked.</summary>
-		public void SetSpellChecking(Control control, bool value) { checking[control] = value; }
+		static WeCantSpell.Hunspell.WordList Words
+		{
+			get { return words ?? (words = WeCantSpell.Hunspell.WordList.CreateFromFiles(Dictionary)); }
+		}
 
-		/// <summary>Counts the misspelled words of the control's text and selects the first one.</summary>
+		/// <summary>The misspelled words of the text from start on, in order.</summary>
+		static List<Match> Misspelled(string text, int start)
+		{
+			return Regex.Matches(text, @"\p{L}+(?:'\p{L}+)*").Cast<Match>().Where(m => m.Index >= start && !Words.Check(m.Value)).ToList();
+		}
+
+		/// <summary>Puts text in place of that part of the control's text.</summary>
+		static void Replace(Control control, int index, int length, string text)
+		{
+			var box = control as TextBoxBase;
+			if (box == null) control.Text = control.Text.Remove(index, length).Insert(index, text);
+			else
+			{
+				box.Select(index, length);
+				box.SelectedText = text;
+			}
+		}
+
+		/// <summary>Marks the control as one whose text is spell checked.</summary>
+		public void SetSpellChecking(Control control, bool value)
+		{
+			if (!checking.ContainsKey(control)) control.MouseUp += Control_MouseUp;
+			checking[control] = value;
+		}
+
+		/// <summary>A right-click on a misspelled word shows its suggestions; picking one replaces it.</summary>
+		void Control_MouseUp(object sender, MouseEventArgs e)
+		{
+			var box = sender as TextBoxBase;
+			if (e.Button != MouseButtons.Right || box == null || !checking[box]) return;
+			int at = box.GetCharIndexFromPosition(e.Location);
+			Match word = Misspelled(box.Text, 0).FirstOrDefault(m => m.Index <= at && at < m.Index + m.Length);
+			if (word == null) return;
+			menu.Items.Clear();
+			foreach (string suggestion in Words.Suggest(word.Value))
+			{
+				string s = suggestion;
+				menu.Items.Add(s, null, delegate { Replace(box, word.Index, word.Length, s); });
+			}
+			if (menu.Items.Count == 0) menu.Items.Add("(no suggestions)").Enabled = false;
+			menu.Show(box, e.Location);
+		}
+
+		/// <summary>
+		/// Counts the misspelled words of the control's text (from the cursor, if asked) and, if
+		/// there are any, walks them in the spelling dialog.
+		/// </summary>
 		public int CheckControl(Control control, bool fromCursor)
 		{
-			if (words == null) words = WeCantSpell.Hunspell.WordList.CreateFromFiles(Dictionary);
 			var box = control as TextBoxBase;
-			string text = control.Text;
-			int start = fromCursor && box != null ? box.SelectionStart : 0, errors = 0;
-			foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(text.Substring(start), @"\p{L}+(?:'\p{L}+)*"))
-			{
-				if (words.Check(m.Value)) continue;
-				if (errors++ == 0 && box != null) box.Select(start + m.Index, m.Length);
-			}
+			int start = fromCursor && box != null ? box.SelectionStart : 0;
+			int errors = Misspelled(control.Text, start).Count;
+			if (errors > 0)
+				using (var dialog = new SpellingDialog(control, start)) dialog.ShowDialog();
 			return errors;
+		}
+
+		/// <summary>
+		/// Shows each error in turn, selected in the control, with its suggestions: Change puts the
+		/// chosen word in its place, Change All in the place of every instance of it, Ignore
+		/// passes it, Ignore All passes every instance of it, and Close ends the check. The dialog
+		/// closes after the last error.
+		/// </summary>
+		class SpellingDialog : Form
+		{
+			readonly Control control;
+			readonly HashSet<string> ignored = new HashSet<string>();
+			readonly TextBox word = new TextBox { ReadOnly = true, Location = new Point(10, 26), Width = 200 };
+			readonly TextBox change = new TextBox { Location = new Point(10, 72), Width = 200 };
+			readonly ListBox suggestions = new ListBox { Location = new Point(10, 100), Size = new Size(200, 120) };
+			Match error;
+			int position;
+
+			public SpellingDialog(Control control, int start)
+			{
+				this.control = control;
+				position = start;
+				Text = "Spelling";
+				FormBorderStyle = FormBorderStyle.FixedDialog;
+				ClientSize = new Size(330, 230);
+				Controls.Add(new Label { Text = "Not in dictionary:", Location = new Point(10, 8), AutoSize = true });
+				Controls.Add(new Label { Text = "Change to:", Location = new Point(10, 54), AutoSize = true });
+				Controls.AddRange(new Control[] { word, change, suggestions });
+				suggestions.SelectedIndexChanged += delegate { if (suggestions.SelectedItem != null) change.Text = (string)suggestions.SelectedItem; };
+				AddButton("Change", 26, delegate { Replace(control, error.Index, error.Length, change.Text); Next(error.Index + change.Text.Length); });
+				AddButton("Change All", 56, delegate
+				{
+					foreach (Match m in Enumerable.Reverse(Misspelled(control.Text, 0)))
+						if (m.Value == error.Value) Replace(control, m.Index, m.Length, change.Text);
+					Next(0);
+				});
+				AddButton("Ignore", 86, delegate { Next(error.Index + error.Length); });
+				AddButton("Ignore All", 116, delegate { ignored.Add(error.Value); Next(error.Index + error.Length); });
+				AddButton("Close", 196, delegate { Close(); });
+				Next(start);
+			}
+
+			void AddButton(string text, int top, EventHandler click)
+			{
+				var button = new Button { Text = text, Location = new Point(225, top), Width = 95 };
+				button.Click += click;
+				Controls.Add(button);
+			}
+
+			/// <summary>Shows the first error at or after that place that is not ignored.</summary>
+			void Next(int from)
+			{
+				position = Math.Max(position, from);
+				error = Misspelled(control.Text, position).FirstOrDefault(m => !ignored.Contains(m.Value));
+				if (error == null)
+				{
+					Close();
+					return;
+				}
+				(control as TextBoxBase)?.Select(error.Index, error.Length);
+				word.Text = error.Value;
+				suggestions.Items.Clear();
+				suggestions.Items.AddRange(Words.Suggest(error.Value).ToArray());
+				change.Text = suggestions.Items.Count > 0 ? (string)suggestions.Items[0] : error.Value;
+			}
 		}
 	}
 }
