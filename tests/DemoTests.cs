@@ -25,6 +25,22 @@ namespace Tests
 				.Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
 		}
 
+		// Acts on the modal dialog of that title once it shows, and closes it: a test must not
+		// wait on it.
+		internal static void WhenShown(string title, Action<Form> act)
+		{
+			var timer = new Timer { Interval = 50 };
+			timer.Tick += delegate
+			{
+				var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title);
+				if (dialog == null) return;
+				timer.Stop();
+				try { act(dialog); }
+				finally { dialog.Close(); }
+			};
+			timer.Start();
+		}
+
 		[Fact]
 		public void D1_NFL2006FiltersAndFormatsTheSchedule()
 		{
@@ -33,7 +49,9 @@ namespace Tests
 				form.Show();
 				var grid = Find<C1.Win.C1TrueDBGrid.C1TrueDBGrid>(form, "c1TrueDBGrid1");
 				var nav = Find<C1.Win.C1Command.C1NavBar>(form, "c1NavBar1");
-				Func<string[][]> rows = () => grid.Rows.Cast<DataGridViewRow>()
+				var bar = Find<C1.Win.C1Command.C1TopicBar>(form, "c1TopicBar1");
+				Func<DataGridViewRow[]> shown = () => grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).ToArray();
+				Func<string[][]> rows = () => shown().Where(r => r.Tag == null)
 					.Select(r => new[] { (string)r.Cells["date"].Value, (string)r.Cells["home"].Value, (string)r.Cells["away"].Value }).ToArray();
 				int all = rows().Length;
 				Assert.True(all > 8);
@@ -50,16 +68,48 @@ namespace Tests
 				Assert.NotEmpty(rows());
 				Assert.All(rows(), r => Assert.True(east.Contains(r[1]) || east.Contains(r[2])));
 
+				// Export writes the games shown, as shown, to the file picked; Cancel writes none.
+				string file = System.IO.Path.Combine(Util.TempDir(), "east.txt");
+				WhenShown("Save As", dialog =>
+				{
+					All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+					Click(dialog, "Save");
+				});
+				ClickLink(bar, "Export to file");
+				var lines = System.IO.File.ReadAllLines(file);
+				Assert.Equal("week\tdate\thome\taway", lines[0]);
+				Assert.Equal(shown().Length, lines.Length - 1);
+				var games = lines.Skip(1).Select(l => l.Split('\t')).Where(c => c[1].Length > 0).ToArray();
+				Assert.Equal(rows().Length, games.Length);
+				Assert.All(games, c => Assert.True(east.Contains(c[2].Replace("at ", "")) || east.Contains(c[3])));
+				WhenShown("Save As", dialog => Click(dialog, "Cancel"));
+				System.IO.File.Delete(file);
+				ClickLink(bar, "Export to file");
+				Assert.False(System.IO.File.Exists(file));
+
 				Click(nav, "Schedule");
 				Assert.Equal(all, rows().Length);
-				var home = grid.Rows[0].Cells["home"];
+				var home = grid.Rows[1].Cells["home"];
 				Assert.Equal("at " + home.Value, home.FormattedValue);
 
-				var bar = Find<C1.Win.C1Command.C1TopicBar>(form, "c1TopicBar1");
+				// The schedule is grouped by week: Collapse leaves the group rows, Expand all rows.
+				Assert.Equal(C1.Win.C1TrueDBGrid.RowTypeEnum.GroupHeader, grid.Splits[0].Rows[0].RowType);
+				ClickLink(bar, "Collapse all rows");
+				Assert.All(shown(), r => Assert.Equal(C1.Win.C1TrueDBGrid.RowTypeEnum.GroupHeader, grid.Splits[0].Rows[r.Index].RowType));
+				Assert.Equal(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["week"].Value).Distinct().Count(), shown().Length);
+				ClickLink(bar, "Expand all rows");
+				Assert.Equal(grid.Rows.Count, shown().Length);
+
+				// A second split is a second view of the rows beside the grid, following its current row.
 				ClickLink(bar, "Toggle splitter bar");
 				Assert.Equal(2, grid.Splits.Count);
+				var second = form.Controls.OfType<DataGridView>().Single(v => v != grid);
+				Assert.Equal(grid.Rows.Count, second.Rows.Count);
+				grid.Row = 5;
+				Assert.Equal(5, second.CurrentCell.RowIndex);
 				ClickLink(bar, "Toggle splitter bar");
 				Assert.Equal(1, grid.Splits.Count);
+				Assert.Single(form.Controls.OfType<DataGridView>());
 				Assert.Contains("class NFL2006", form.DemoCode);
 			}
 		}
@@ -123,25 +173,16 @@ namespace Tests
 				// both places, and Ignore passes "leter", the last error, which closes the dialog.
 				rtb.Text = "Yesterday I recieved a leter and I recieved a card.";
 				string shown = null, next = null;
-				var timer = new Timer { Interval = 50 };
-				timer.Tick += delegate
+				WhenShown("Spelling", dialog =>
 				{
-					var dialog = Application.OpenForms.Cast<Form>().SingleOrDefault(f => f.Text == "Spelling");
-					if (dialog == null) return;
-					timer.Stop();
-					try
-					{
-						Func<string> word = () => All(dialog).OfType<TextBox>().First(t => t.ReadOnly).Text;
-						shown = word();
-						All(dialog).OfType<ListBox>().Single().SelectedItem = "received";
-						Click(dialog, "Change All");
-						next = word();
-						Click(dialog, "Ignore");
-						Assert.False(dialog.Visible);
-					}
-					finally { dialog.Close(); }
-				};
-				timer.Start();
+					Func<string> word = () => All(dialog).OfType<TextBox>().First(t => t.ReadOnly).Text;
+					shown = word();
+					All(dialog).OfType<ListBox>().Single().SelectedItem = "received";
+					Click(dialog, "Change All");
+					next = word();
+					Click(dialog, "Ignore");
+					Assert.False(dialog.Visible);
+				});
 				RibbonView(ribbon, "Spelling").PerformClick();
 				Assert.Equal(("recieved", "leter"), (shown, next));
 				Assert.Equal("Yesterday I received a leter and I received a card.", rtb.Text);

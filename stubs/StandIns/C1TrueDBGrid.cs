@@ -1,5 +1,7 @@
-// Stand-in for C1.Win.C1TrueDBGrid: the grid on a DataGridView, with its splits, display columns
-// and FormatText. Printing and export need no printer here and do nothing.
+// Stand-in for C1.Win.C1TrueDBGrid: the grid on a DataGridView, with its splits (a second split is
+// a second view beside it), display columns, FormatText, the group rows of the column its saved
+// layout groups by, and export to a text or HTML file. Printing needs a printer, which is not
+// here: it does nothing.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,6 +9,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace C1.Win.C1TrueDBGrid
@@ -34,6 +38,11 @@ namespace C1.Win.C1TrueDBGrid
 
 	public class C1TrueDBGrid : DataGridView
 	{
+		object dataSource;
+		string dataMember = "";
+		IBindingList grouped;
+		DataGridView split;
+
 		public C1TrueDBGrid()
 		{
 			ReadOnly = true;
@@ -68,13 +77,82 @@ namespace C1.Win.C1TrueDBGrid
 		public bool RecordSelectors { get { return RowHeadersVisible; } set { RowHeadersVisible = value; } }
 		/// <summary>At least the height the grid's font needs, or the cell text is clipped away.</summary>
 		public int RowHeight { get { return RowTemplate.Height; } set { RowTemplate.Height = Math.Max(value, Font.Height + 6); } }
-		/// <summary>The saved layout; the stand-in keeps it as it is given.</summary>
+		/// <summary>The saved layout, as XML; its GroupBy element names the column that groups the rows.</summary>
 		public string PropBag { get; set; }
+
+		/// <summary>The column that groups the rows, when DataView is GroupBy.</summary>
+		string GroupColumn
+		{
+			get
+			{
+				if (DataView != DataViewEnum.GroupBy || string.IsNullOrEmpty(PropBag)) return null;
+				var layout = new System.Xml.XmlDocument();
+				layout.LoadXml(PropBag);
+				return layout.SelectSingleNode("//GroupBy")?.InnerText;
+			}
+		}
+
+		/// <summary>The grid and, with a second split, the view beside it.</summary>
+		IEnumerable<DataGridView> Views { get { return split == null ? new DataGridView[] { this } : new[] { this, split }; } }
+
+		public new object DataSource { get { return dataSource; } set { dataSource = value; Bind(); } }
+		public new string DataMember { get { return dataMember; } set { dataMember = value ?? ""; Bind(); } }
 
 		public void SetDataBinding(object dataSource, string dataMember, bool holdFields)
 		{
+			this.dataMember = dataMember ?? "";
 			DataSource = dataSource;
-			DataMember = dataMember;
+		}
+
+		/// <summary>
+		/// The views are bound to the data; grouped, they are filled from it instead, again
+		/// whenever its list changes (a filter, say).
+		/// </summary>
+		void Bind()
+		{
+			if (grouped != null) grouped.ListChanged -= Grouped_ListChanged;
+			grouped = null;
+			string group = GroupColumn;
+			foreach (DataGridView view in Views)
+			{
+				view.DataSource = null;
+				if (group == null)
+				{
+					view.DataMember = dataMember;
+					view.DataSource = dataSource;
+				}
+			}
+			if (group == null || dataSource == null) return;
+			grouped = ListBindingHelper.GetList(dataSource, dataMember) as IBindingList;
+			grouped.ListChanged += Grouped_ListChanged;
+			Fill(group);
+		}
+
+		void Grouped_ListChanged(object sender, ListChangedEventArgs e) { Fill(GroupColumn); }
+
+		/// <summary>Each group, in the order its first row comes, is a group header row followed by its rows.</summary>
+		void Fill(string group)
+		{
+			PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(grouped);
+			foreach (DataGridView view in Views)
+			{
+				view.Rows.Clear();
+				if (view.Columns.Count == 0)
+					foreach (PropertyDescriptor field in fields)
+					{
+						DataGridViewColumn column = view.Columns[view.Columns.Add(field.Name, field.Name)];
+						column.DataPropertyName = field.Name;
+						column.SortMode = DataGridViewColumnSortMode.NotSortable;
+					}
+				foreach (var rows in grouped.Cast<object>().GroupBy(item => fields[group].GetValue(item)))
+				{
+					DataGridViewRow header = view.Rows[view.Rows.Add()];
+					header.Tag = RowTypeEnum.GroupHeader;
+					header.Cells[group].Value = rows.Key;
+					foreach (object item in rows)
+						view.Rows.Add(fields.Cast<PropertyDescriptor>().Select(f => f.GetValue(item)).ToArray());
+				}
+			}
 		}
 
 		/// <summary>The current row.</summary>
@@ -89,25 +167,127 @@ namespace C1.Win.C1TrueDBGrid
 			}
 		}
 
-		public void InsertVerticalSplit(int index) { Splits.Insert(index, new Split(this)); }
-		public void RemoveVerticalSplit(int index) { Splits.RemoveAt(index); }
+		/// <summary>
+		/// A second split is a second view of the same rows beside the grid, with its own scroll
+		/// bars; the current row of either view is the current row of the other.
+		/// </summary>
+		public void InsertVerticalSplit(int index)
+		{
+			Splits.Insert(index, new Split(this));
+			if (split != null || Parent == null) return;
+			split = new DataGridView { Dock = DockStyle.Right, Width = Width / 2, ReadOnly = true, AllowUserToAddRows = false };
+			split.RowHeadersVisible = RowHeadersVisible;
+			split.AutoSizeColumnsMode = AutoSizeColumnsMode;
+			split.RowTemplate.Height = RowTemplate.Height;
+			split.CellFormatting += delegate(object sender, DataGridViewCellFormattingEventArgs e) { Format(split, e); };
+			split.CellPainting += delegate(object sender, DataGridViewCellPaintingEventArgs e) { PaintGroupHeader(split, e); };
+			split.CurrentCellChanged += delegate { Follow(split, this); };
+			Parent.Controls.Add(split);
+			// Both views are filled anew; collapsed groups stay collapsed in both.
+			bool[] shown = Rows.Cast<DataGridViewRow>().Select(r => r.Visible).ToArray();
+			Bind();
+			foreach (DataGridView view in Views)
+				for (int i = 0; i < shown.Length && i < view.Rows.Count; i++) view.Rows[i].Visible = shown[i];
+			Follow(this, split);
+		}
 
-		// Group rows come from the grouped columns of the layout (PropBag); a DataGridView has none.
-		public void CollapseGroupRow(int row) { }
-		public void ExpandGroupRow(int row) { }
+		public void RemoveVerticalSplit(int index)
+		{
+			Splits.RemoveAt(index);
+			if (Splits.Count > 1 || split == null) return;
+			split.Parent.Controls.Remove(split);
+			split.Dispose();
+			split = null;
+		}
 
-		public void ExportTo() { }
+		/// <summary>The other view's current row follows this view's.</summary>
+		void Follow(DataGridView from, DataGridView to)
+		{
+			if (to == null || from.CurrentCell == null || to.Rows.Count != from.Rows.Count) return;
+			DataGridViewRow row = to.Rows[from.CurrentCell.RowIndex];
+			if (row.Visible && (to.CurrentCell == null || to.CurrentCell.RowIndex != row.Index))
+				to.CurrentCell = row.Cells[from.CurrentCell.ColumnIndex];
+		}
+
+		protected override void OnCurrentCellChanged(EventArgs e)
+		{
+			base.OnCurrentCellChanged(e);
+			Follow(this, split);
+		}
+
+		public void CollapseGroupRow(int row) { ShowGroup(row, false); }
+		public void ExpandGroupRow(int row) { ShowGroup(row, true); }
+
+		/// <summary>Hides or shows the rows of the group whose header is that row, in every view.</summary>
+		void ShowGroup(int row, bool visible)
+		{
+			foreach (DataGridView view in Views)
+			{
+				int end = row + 1;
+				while (end < view.Rows.Count && view.Rows[end].Tag == null) end++;
+				// A hidden row cannot stay current: the group's header takes its place.
+				if (!visible && view.CurrentCell != null && view.CurrentCell.RowIndex > row && view.CurrentCell.RowIndex < end)
+					view.CurrentCell = view.Rows[row].Cells[view.CurrentCell.ColumnIndex];
+				for (int i = row + 1; i < end; i++) view.Rows[i].Visible = visible;
+			}
+		}
+
+		/// <summary>
+		/// Asks for a file and writes the rows the grid shows, under a line of column headers, each
+		/// cell as the grid shows it: tab-separated, or as an HTML table for a .htm or .html name.
+		/// </summary>
+		public void ExportTo()
+		{
+			using (var dialog = new SaveFileDialog { Filter = "Text files (*.txt)|*.txt|HTML files (*.htm)|*.htm;*.html|All files|*.*" })
+			{
+				if (dialog.ShowDialog() != DialogResult.OK) return;
+				var lines = new List<string[]> { Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.HeaderText).ToArray() };
+				foreach (DataGridViewRow row in Rows)
+					if (row.Visible)
+						lines.Add(row.Cells.Cast<DataGridViewCell>().Where(c => c.OwningColumn.Visible).Select(c => Convert.ToString(c.FormattedValue)).ToArray());
+				string name = dialog.FileName.ToLowerInvariant();
+				if (name.EndsWith(".htm") || name.EndsWith(".html"))
+					File.WriteAllText(dialog.FileName, "<table>\n" + string.Concat(lines.Select((cells, i) => "<tr>" + string.Concat(cells.Select(c =>
+						(i == 0 ? "<th>" : "<td>") + System.Net.WebUtility.HtmlEncode(c) + (i == 0 ? "</th>" : "</td>"))) + "</tr>\n")) + "</table>\n");
+				else
+					File.WriteAllLines(dialog.FileName, lines.Select(cells => string.Join("\t", cells)));
+			}
+		}
 
 		protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
 		{
 			base.OnCellFormatting(e);
+			Format(this, e);
+		}
+
+		void Format(DataGridView view, DataGridViewCellFormattingEventArgs e)
+		{
 			if (FormatText != null && e.RowIndex >= 0 && e.ColumnIndex >= 0)
 			{
-				var a = new FormatTextEventArgs(new C1DataColumn(Columns[e.ColumnIndex].DataPropertyName), e.RowIndex, Convert.ToString(e.Value));
+				var a = new FormatTextEventArgs(new C1DataColumn(view.Columns[e.ColumnIndex].DataPropertyName), e.RowIndex, Convert.ToString(e.Value));
 				FormatText(this, a);
 				e.Value = a.Value;
 				e.FormattingApplied = true;
 			}
+		}
+
+		protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+		{
+			base.OnCellPainting(e);
+			PaintGroupHeader(this, e);
+		}
+
+		/// <summary>A group header row is painted in the group column's GroupHeaderStyle.</summary>
+		void PaintGroupHeader(DataGridView view, DataGridViewCellPaintingEventArgs e)
+		{
+			if (e.RowIndex < 0 || view.Rows[e.RowIndex].Tag == null || e.CellBounds.Width <= 0 || e.CellBounds.Height <= 0) return;
+			Style style = Splits[0].DisplayColumns[GroupColumn].GroupHeaderStyle;
+			Color second = style.GradientMode == GradientModeEnum.None ? style.BackColor : style.BackColor2;
+			LinearGradientMode mode = style.GradientMode == GradientModeEnum.None ? LinearGradientMode.Horizontal : (LinearGradientMode)(style.GradientMode - 1);
+			using (var brush = new LinearGradientBrush(e.CellBounds, style.BackColor, second, mode))
+				e.Graphics.FillRectangle(brush, e.CellBounds);
+			e.PaintContent(e.CellBounds);
+			e.Handled = true;
 		}
 	}
 
@@ -204,7 +384,9 @@ namespace C1.Win.C1TrueDBGrid
 		internal ViewRowCollection(C1TrueDBGrid grid) { this.grid = grid; }
 
 		public int Count { get { return grid.Rows.Count; } }
-		public ViewRow this[int index] { get { return new ViewRow(RowTypeEnum.DataRow); } }
+
+		/// <summary>A group header row is tagged with its type.</summary>
+		public ViewRow this[int index] { get { return new ViewRow(grid.Rows[index].Tag as RowTypeEnum? ?? RowTypeEnum.DataRow); } }
 	}
 
 	public class ViewRow
