@@ -120,38 +120,65 @@ namespace Tests
 		[Fact]
 		public void D2_SizerLaysOutKeepsFixedBandsAnimatesAndHighlights()
 		{
+			// Shown as the viewer shows a demo: shrunk into a panel, then grown to the panel's size.
+			using (var host = new Form { ClientSize = new System.Drawing.Size(730, 480) })
 			using (var form = new Demo.C1Command.SizerNewFeatures())
 			{
-				form.Show();
+				var panel = new Panel { Dock = DockStyle.Fill };
+				host.Controls.Add(panel);
+				host.Show();
+				form.DisplayIn(panel.Controls);
+				var sizers = All(form).OfType<C1.Win.C1Sizer.C1Sizer>().ToArray();
+				Assert.Equal(8, sizers.Length);
+				Assert.All(sizers.SelectMany(z => z.Grid.Rows.Concat(z.Grid.Columns)), b => Assert.True(b.Size > 0));
+
 				var sizer = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer1");
 				Func<int[]> widths = () => sizer.Grid.Columns.Select(b => b.Size).ToArray();
 				int[] before = widths();
-				form.Width += 150;
+				host.Width += 150;
 				int[] wider = widths();
 				// Column 0 is fixed in c1Sizer1's grid definition; the others share the new width.
 				Assert.Equal(before[0], wider[0]);
 				Assert.True(wider[1] > before[1] && wider[2] > before[2]);
 
 				Find<CheckBox>(form, "checkWidth6").Checked = true;
-				form.Width -= 100;
+				host.Width -= 100;
 				int[] narrower = widths();
 				Assert.Equal(wider[2], narrower[2]);
 				Assert.NotEqual(wider[1], narrower[1]);
 
+				// Column 0 is a splitter: dragging the gap after it moves the boundary.
+				var mouse = new Func<int, MouseEventArgs>(x => new MouseEventArgs(MouseButtons.Left, 1, x, 10, 0));
+				var send = new Action<string, int>((what, x) => typeof(Control).GetMethod(what, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(sizer, new object[] { mouse(x) }));
+				var sizer2 = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer2");
+				int gap = sizer2.Right + 1;
+				send("OnMouseDown", gap);
+				send("OnMouseMove", gap + 30);
+				send("OnMouseUp", gap + 30);
+				Assert.Equal(new[] { narrower[0] + 30, narrower[1] - 30, narrower[2] }, widths());
+				Assert.Equal(narrower[0] + 30, sizer2.Width);
+
+				// The Animation sizer's On and Off buttons show and start and stop the animation.
+				var sizer8 = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer8");
+				var timer = (Timer)typeof(Demo.C1Command.SizerNewFeatures).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+				foreach (var (button, running) in new[] { ("radioButton2", false), ("radioButton1", true) })
+				{
+					var radio = Find<RadioButton>(form, button);
+					Assert.True(radio.Visible && radio.Width > 0 && radio.Height > 0 && sizer8.ClientRectangle.Contains(radio.Bounds));
+					radio.PerformClick();
+					Assert.Equal(running, timer.Enabled);
+				}
 				var sizer4 = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer4");
 				var center = sizer4.Gradient.Center;
 				typeof(Demo.C1Command.SizerNewFeatures).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
 				Assert.NotEqual(center, sizer4.Gradient.Center);
-				var timer = (Timer)typeof(Demo.C1Command.SizerNewFeatures).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-				Assert.True(timer.Enabled);
-				Find<RadioButton>(form, "radioButton2").Checked = true;
-				Assert.False(timer.Enabled);
 
 				var sizer7 = Find<C1.Win.C1Sizer.C1Sizer>(form, "c1Sizer7");
 				Raise(sizer7, "OnMouseEnter");
 				Assert.Equal(System.Drawing.Color.Gold, sizer7.BackColor);
 				Raise(sizer7, "OnMouseLeave");
 				Assert.Equal(System.Drawing.Color.Silver, sizer7.BackColor);
+				Assert.Equal("New Features:\n\u2022 Gradients\n\u2022 Borders\n\u2022 Corners", Find<Label>(form, "c1SuperLabel1").Text);
 			}
 		}
 

@@ -1,6 +1,6 @@
 // Stand-in for C1.Win.C1Sizer and what it takes from C1.Win: a panel that lays its children out
-// on the grid of its GridDefinition, keeping fixed bands' sizes when it resizes, and paints its
-// gradient background and its border.
+// on the grid of its GridDefinition, keeping fixed bands' sizes when it resizes, lets the mouse
+// drag the splitter after a splitter band, and paints its gradient background and its border.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -45,34 +45,62 @@ namespace C1.Win.C1Sizer
 
 	public class BandCollection : List<Band>
 	{
+		/// <summary>The space before, between and after the bands, the same everywhere.</summary>
+		internal int Gap;
+
 		/// <summary>The position of the band's start.</summary>
 		internal int Start(int index)
 		{
-			int s = 0;
-			for (int i = 0; i < index; i++) s += this[i].Size;
+			int s = Gap;
+			for (int i = 0; i < index; i++) s += this[i].Size + Gap;
 			return s;
 		}
 
-		/// <summary>The band that holds that position.</summary>
-		internal int IndexAt(int position)
+		internal int End(int index) { return Start(index) + this[index].Size; }
+
+		/// <summary>The first band that ends after that position.</summary>
+		internal int First(int position)
 		{
 			for (int i = 0; i < Count; i++)
-				if (position < Start(i) + this[i].Size) return i;
+				if (End(i) > position) return i;
 			return Count - 1;
 		}
 
-		/// <summary>Gives the bands the new total: fixed bands keep their size, the others share the rest as they did.</summary>
+		/// <summary>The last band that starts before the end of what stands from start to end.</summary>
+		internal int Last(int start, int end)
+		{
+			int last = First(start);
+			for (int i = last + 1; i < Count; i++)
+				if (Start(i) < end) last = i;
+			return last;
+		}
+
+		/// <summary>Sizes the bands by their shares of the total; the gaps share what the bands leave.</summary>
+		internal void Share(int total)
+		{
+			double sum = 0;
+			int used = 0;
+			foreach (Band b in this) sum += b.Share;
+			foreach (Band b in this) used += b.Size = (int)Math.Round(total * b.Share / Math.Max(sum, 100));
+			Gap = Math.Max(0, (total - used) / (Count + 1));
+		}
+
+		/// <summary>
+		/// Gives the bands the new total: fixed bands keep their size, the others share what the
+		/// fixed bands and the gaps leave by their shares.
+		/// </summary>
 		internal void Fit(int total)
 		{
-			int fixedSize = 0, flexible = 0;
+			double shares = 0;
+			int fixedSize = 0;
 			foreach (Band b in this)
-				if (b.IsFixedSize) fixedSize += b.Size; else flexible += b.Size;
-			int rest = Math.Max(0, total - fixedSize), given = 0, last = FindLastIndex(b => !b.IsFixedSize);
+				if (b.IsFixedSize) fixedSize += b.Size; else shares += b.Share;
+			int rest = Math.Max(0, total - fixedSize - Gap * (Count + 1)), given = 0, last = FindLastIndex(b => !b.IsFixedSize);
 			for (int i = 0; i < Count; i++)
 			{
 				Band b = this[i];
 				if (b.IsFixedSize) continue;
-				b.Size = i == last ? rest - given : (flexible > 0 ? (int)((long)rest * b.Size / flexible) : 0);
+				b.Size = i == last ? rest - given : (shares > 0 ? (int)(rest * b.Share / shares) : 0);
 				given += b.Size;
 			}
 		}
@@ -120,6 +148,8 @@ namespace C1.Win.C1Sizer
 		bool laidOut;
 		Size laidSize;
 		readonly Dictionary<Control, Rectangle> cells = new Dictionary<Control, Rectangle>();
+		BandCollection dragged;
+		int draggedIndex, dragFrom;
 		public C1Sizer()
 		{
 			Grid = new Grid();
@@ -169,19 +199,17 @@ namespace C1.Win.C1Sizer
 		/// <summary>The designer has placed the children: each stands on the cells under it.</summary>
 		public void EndInit() { MapCells(); }
 
+		/// <summary>Each child stands on the bands it covers, the gaps between them included.</summary>
 		void MapCells()
 		{
 			if (Grid.Rows.Count == 0 || Grid.Columns.Count == 0) return;
 			Size area = ClientSize;
-			Share(Grid.Rows, area.Height);
-			Share(Grid.Columns, area.Width);
+			Grid.Rows.Share(area.Height);
+			Grid.Columns.Share(area.Width);
 			cells.Clear();
 			foreach (Control c in Controls)
-			{
-				int c0 = Grid.Columns.IndexAt(c.Left), c1 = Grid.Columns.IndexAt(Math.Max(c.Left, c.Right - 1));
-				int r0 = Grid.Rows.IndexAt(c.Top), r1 = Grid.Rows.IndexAt(Math.Max(c.Top, c.Bottom - 1));
-				cells[c] = Rectangle.FromLTRB(c0, r0, c1 + 1, r1 + 1);
-			}
+				cells[c] = Rectangle.FromLTRB(Grid.Columns.First(c.Left), Grid.Rows.First(c.Top),
+					Grid.Columns.Last(c.Left, c.Right) + 1, Grid.Rows.Last(c.Top, c.Bottom) + 1);
 			laidOut = true;
 			laidSize = area;
 		}
@@ -195,19 +223,75 @@ namespace C1.Win.C1Sizer
 			laidSize = area;
 			Grid.Rows.Fit(area.Height);
 			Grid.Columns.Fit(area.Width);
+			Arrange();
+		}
+
+		/// <summary>Each child fills the bands it stands on.</summary>
+		void Arrange()
+		{
 			foreach (KeyValuePair<Control, Rectangle> cell in cells)
 			{
 				Rectangle r = cell.Value;
 				int x = Grid.Columns.Start(r.Left), y = Grid.Rows.Start(r.Top);
-				cell.Key.SetBounds(x + 2, y + 2, Grid.Columns.Start(r.Right) - x - 4, Grid.Rows.Start(r.Bottom) - y - 4);
+				cell.Key.SetBounds(x, y, Grid.Columns.End(r.Right - 1) - x, Grid.Rows.End(r.Bottom - 1) - y);
 			}
 		}
 
-		static void Share(BandCollection bands, int total)
+		/// <summary>The gap after a splitter band that holds the point, if any.</summary>
+		bool SplitterAt(Point p, out BandCollection bands, out int index)
 		{
-			double sum = 0;
-			foreach (Band b in bands) sum += b.Share;
-			foreach (Band b in bands) b.Size = (int)Math.Round(total * b.Share / Math.Max(sum, 100));
+			foreach (BandCollection b in new[] { Grid.Columns, Grid.Rows })
+			{
+				int at = b == Grid.Columns ? p.X : p.Y;
+				for (index = 0; index < b.Count - 1; index++)
+					if (b[index].IsSplitter && at >= b.End(index) && at < b.Start(index + 1))
+					{
+						bands = b;
+						return true;
+					}
+			}
+			bands = null;
+			index = -1;
+			return false;
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			base.OnMouseDown(e);
+			if (e.Button == MouseButtons.Left && SplitterAt(e.Location, out dragged, out draggedIndex))
+				dragFrom = dragged == Grid.Columns ? e.X : e.Y;
+		}
+
+		/// <summary>
+		/// Over a splitter the cursor shows it; dragging it moves the boundary, and the bands on
+		/// either side take the difference (their shares too, so a resize keeps it).
+		/// </summary>
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			base.OnMouseMove(e);
+			BandCollection bands;
+			int index;
+			if (dragged == null)
+			{
+				Cursor = !SplitterAt(e.Location, out bands, out index) ? Cursors.Default : bands == Grid.Columns ? Cursors.VSplit : Cursors.HSplit;
+				return;
+			}
+			Band before = dragged[draggedIndex], after = dragged[draggedIndex + 1];
+			int total = dragged == Grid.Columns ? ClientSize.Width : ClientSize.Height;
+			int d = Math.Max(-before.Size, Math.Min(after.Size, (dragged == Grid.Columns ? e.X : e.Y) - dragFrom));
+			before.Size += d;
+			after.Size -= d;
+			dragFrom += d;
+			before.Share = before.Size * 100.0 / total;
+			after.Share = after.Size * 100.0 / total;
+			Arrange();
+			Invalidate();
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			base.OnMouseUp(e);
+			dragged = null;
 		}
 
 		protected override void OnControlRemoved(ControlEventArgs e)
