@@ -41,6 +41,8 @@ namespace C1.Win.C1TrueDBGrid
 		object dataSource;
 		string dataMember = "";
 		IBindingList grouped;
+		/// <summary>The column that groups the rows, read from the layout when the data is bound.</summary>
+		string group;
 		DataGridView split;
 
 		public C1TrueDBGrid()
@@ -112,7 +114,7 @@ namespace C1.Win.C1TrueDBGrid
 		{
 			if (grouped != null) grouped.ListChanged -= Grouped_ListChanged;
 			grouped = null;
-			string group = GroupColumn;
+			group = GroupColumn;
 			foreach (DataGridView view in Views)
 			{
 				view.DataSource = null;
@@ -125,13 +127,13 @@ namespace C1.Win.C1TrueDBGrid
 			if (group == null || dataSource == null) return;
 			grouped = ListBindingHelper.GetList(dataSource, dataMember) as IBindingList;
 			grouped.ListChanged += Grouped_ListChanged;
-			Fill(group);
+			Fill();
 		}
 
-		void Grouped_ListChanged(object sender, ListChangedEventArgs e) { Fill(GroupColumn); }
+		void Grouped_ListChanged(object sender, ListChangedEventArgs e) { Fill(); }
 
 		/// <summary>Each group, in the order its first row comes, is a group header row followed by its rows.</summary>
-		void Fill(string group)
+		void Fill()
 		{
 			PropertyDescriptorCollection fields = ListBindingHelper.GetListItemProperties(grouped);
 			foreach (DataGridView view in Views)
@@ -281,7 +283,7 @@ namespace C1.Win.C1TrueDBGrid
 		void PaintGroupHeader(DataGridView view, DataGridViewCellPaintingEventArgs e)
 		{
 			if (e.RowIndex < 0 || view.Rows[e.RowIndex].Tag == null || e.CellBounds.Width <= 0 || e.CellBounds.Height <= 0) return;
-			Style style = Splits[0].DisplayColumns[GroupColumn].GroupHeaderStyle;
+			Style style = Splits[0].DisplayColumns[group].GroupHeaderStyle;
 			Color second = style.GradientMode == GradientModeEnum.None ? style.BackColor : style.BackColor2;
 			LinearGradientMode mode = style.GradientMode == GradientModeEnum.None ? LinearGradientMode.Horizontal : (LinearGradientMode)(style.GradientMode - 1);
 			using (var brush = new LinearGradientBrush(e.CellBounds, style.BackColor, second, mode))
