@@ -55,7 +55,7 @@ namespace Updater {
 							isLocked = true;
 						}
 					} while(isLocked && retries <= 15);
-					if(retries > 15) {
+					if(isLocked) {
                         Console.Out.WriteLine("Cannot Write file {0}.", f);
 					}
 					Console.Out.Flush();
@@ -65,8 +65,11 @@ namespace Updater {
 				proc.StartInfo.FileName = appPath + @"\C1LiveUI.2.exe";
 				proc.Start();
 			}
-			catch{
+			catch(NullReferenceException){
                 Console.Out.WriteLine("C1Live not installed. Run installation package first.");
+			}
+			catch(Exception e){
+                Console.Out.WriteLine("Update failed: {0}", e.Message);
 			}
 		}
 	}

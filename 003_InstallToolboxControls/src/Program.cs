@@ -104,6 +104,7 @@ namespace InstallToolboxControls
       Microsoft.Win32.RegistryKey T = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(p, true);
       if (T != null)
       {
+        T.Close();
         return true;
       }
       else
@@ -353,7 +354,7 @@ namespace InstallToolboxControls
 
     /// <summary>
     /// Starts a new IDE instance, loads a scratch project, finds or creates the named tab and adds
-    /// each argument from index 1 as a .NET component.
+    /// each argument from index 2 as a .NET component.
     /// </summary>
     private static void CreateTab(string name, string[] args)
     {
@@ -362,7 +363,8 @@ namespace InstallToolboxControls
       EnvDTE.DTE dte = (EnvDTE.DTE)Activator.CreateInstance(t, true);
       // GetTempFileName creates an empty file. Its name without extension names a folder next to
       // it, e.g. "tmpA1.tmp" gives "<temp>\tmpA1".
-      string tempName = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName());
+      string tempFile = System.IO.Path.GetTempFileName();
+      string tempName = System.IO.Path.GetFileNameWithoutExtension(tempFile);
       string tempDir = System.IO.Path.GetTempPath() + tempName;
       EnvDTE90.Solution3 sol = dte.Solution as EnvDTE90.Solution3;
       String strProjectTemplate = sol.GetProjectTemplate("WindowsApplication.zip", "CSharp");
@@ -375,7 +377,7 @@ namespace InstallToolboxControls
       EnvDTE.ToolBoxTab c1tab = null;
       int tabs = tb.ToolBoxTabs.Count;
       // Toolbox tabs are a COM collection indexed from 1.
-      for (int i = 1; i < tabs; i++)
+      for (int i = 1; i <= tabs; i++)
       {
         EnvDTE.ToolBoxTab tmp = tb.ToolBoxTabs.Item(i);
         if (tmp.Name == c1toolboxtabname)
@@ -391,14 +393,17 @@ namespace InstallToolboxControls
         c1tab = tb.ToolBoxTabs.Add(c1toolboxtabname);
       }
       c1tab.Activate();
-      for(int i = 1;i<args.Length;i++)
+      // Assembly paths start at index 2, after the mode and the suite flag.
+      for(int i = 2;i<args.Length;i++)
       {
       	// Each argument is added as a .NET component item on the active tab.
       	c1tab.ToolBoxItems.Add(c1toolboxtabname, args[i], EnvDTE.vsToolBoxItemFormat.vsToolBoxItemFormatDotNETComponent);
       }
-      // The scratch solution is closed without saving.
+      // The scratch solution is closed without saving, and its files are removed.
       dte.Solution.Close(false);
       Marshal.ReleaseComObject(dte);
+      System.IO.File.Delete(tempFile);
+      System.IO.Directory.Delete(tempDir, true);
     }
 
     /// <summary>
@@ -410,7 +415,8 @@ namespace InstallToolboxControls
     {
       Type t = Type.GetTypeFromProgID("VisualStudio.DTE.9.0");
       EnvDTE.DTE dte = (EnvDTE.DTE)Activator.CreateInstance(t, true);
-      string tempName = System.IO.Path.GetFileNameWithoutExtension(System.IO.Path.GetTempFileName());
+      string tempFile = System.IO.Path.GetTempFileName();
+      string tempName = System.IO.Path.GetFileNameWithoutExtension(tempFile);
       string tempDir = System.IO.Path.GetTempPath() + tempName;
       EnvDTE90.Solution3 sol = dte.Solution as EnvDTE90.Solution3;
       String strProjectTemplate = sol.GetProjectTemplate("WindowsApplication.zip", "CSharp");
@@ -419,7 +425,7 @@ namespace InstallToolboxControls
       EnvDTE.ToolBox tb = w.Object as EnvDTE.ToolBox;
       EnvDTE.ToolBoxTab c1tab = null;
       int tabs = tb.ToolBoxTabs.Count;
-      for (int i = 1; i < tabs; i++)
+      for (int i = 1; i <= tabs; i++)
       {
         EnvDTE.ToolBoxTab tmp = tb.ToolBoxTabs.Item(i);
         if (tmp.Name == name)
@@ -466,6 +472,8 @@ namespace InstallToolboxControls
         }
         dte.Solution.Close(false);
         Marshal.ReleaseComObject(dte);
+        System.IO.File.Delete(tempFile);
+        System.IO.Directory.Delete(tempDir, true);
       }
     }
 

@@ -111,6 +111,8 @@ namespace PritaDex
 				// load xml into a dataset
 				DataSet tocDataSet = new DataSet();
 				tocDataSet.ReadXml(reader);
+				reader.Close();
+				zip.Close();
 
 				// store results for use by TOC control
 				DataTable tocTable = tocDataSet.Tables[0];
@@ -127,7 +129,8 @@ namespace PritaDex
 				// select first node
 				treeView1.SelectedNode = treeView1.Nodes[0];
 			}
-			catch {}
+			// A missing or unreadable table of contents leaves the viewer closed.
+			catch { Close(); }
 		}
 
 		private void treeView1_BeforeExpand(object sender, TreeViewCancelEventArgs e)

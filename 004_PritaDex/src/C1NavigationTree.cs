@@ -289,6 +289,8 @@ namespace PritaDex
 			Type[] types = assm.GetExportedTypes();
 			for (int i = 0; i < types.Length; i++)
 			{
+				// Only demo forms are created; the demo library's own base forms are no demos.
+				if (!types[i].IsSubclassOf(typeof(C1DemoForm)) || types[i].Assembly == typeof(C1DemoForm).Assembly) continue;
 				C1DemoForm demo = (C1DemoForm)assm.CreateInstance(types[i].FullName);
 				if (demo != null)
 				{
@@ -708,6 +710,7 @@ namespace PritaDex
 				System.IO.MemoryStream s1 = new System.IO.MemoryStream();
 				Bitmap bmp = ScreenCapture.GetControlImage(demo);
 				bmp.Save(s1, System.Drawing.Imaging.ImageFormat.Png);
+				bmp.Dispose();
 				// The stream must be rewound so the zip entry is read from the start.
 				s1.Position = 0;
 				c1zip.Entries.Add(s1, path + "/screenshot.png");

@@ -75,6 +75,7 @@ namespace PritaDex
 
 					// see if the attribute name matches some property
 					PropertyDescriptor prop = properties.Find(a.Name, false);
+					if(prop == null) continue;
 					object value = a.Value;
 
 					// convert some common types that TypeConverter fails on
@@ -90,6 +91,11 @@ namespace PritaDex
 					{
 						// handle colors
 						value = Color.FromName(a.Value);
+					}
+					else if(prop.PropertyType != typeof(string))
+					{
+						// numbers, flags, sizes and the like go through the property's converter
+						value = prop.Converter.ConvertFromInvariantString(a.Value);
 					}
 
 					// set property if we were able to convert string
@@ -112,6 +118,7 @@ namespace PritaDex
 				// add any child nodes
 				foreach (XmlNode child in n.ChildNodes)
 				{
+					if (child.NodeType != XmlNodeType.Element) continue;
 					// get list of child controls
 					childControls = new ArrayList();
 					Parse(child, childControls);

@@ -152,13 +152,16 @@ namespace C1.Demo
             }
 
             // add verbs
-            if (verbs.Length > 0 && properties.Count > 0)
+            if (verbs.Length > 0)
             {
                 // add space after others
-                ToolStripSeparator sep = new ToolStripSeparator();
-                sep.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
-                Items.Add(sep);
-                settings.SetColumnSpan(sep, 2);
+                if (properties.Count > 0)
+                {
+                    ToolStripSeparator sep = new ToolStripSeparator();
+                    sep.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom;
+                    Items.Add(sep);
+                    settings.SetColumnSpan(sep, 2);
+                }
 
                 // add verbs
                 for (int i = 0; i < verbs.Length; i++)

@@ -211,6 +211,7 @@ namespace C1.Demo
                 // Assumes a single Read fills the whole buffer and that the stream is seekable so
                 // its Length is known.
                 zipStream.Read(ba, 0, (int)zipStream.Length);
+                zipStream.Close();
                 File.WriteAllBytes(zipPath, ba);
 
                 // read zip entry

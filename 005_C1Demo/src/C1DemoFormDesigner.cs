@@ -47,22 +47,28 @@ namespace C1.Demo
 
             C1ZipFile zip = new C1ZipFile();
             zip.Create(zipFileName);
-            zip.Entries.Add(fileName);
-            object objProjectItems = typeDocument.InvokeMember("ProjectItems", BindingFlags.GetProperty, null, objProjectItem, null);
-            int count = (int)typeProjectItems.InvokeMember("Count", BindingFlags.GetProperty, null, objProjectItems, null);
-            // DTE collections are 1-based, so the loop runs from 1 through Count inclusive.
-            for (int i = 1; i <= count; i++)
+            try
             {
-                object[] parms = { i };
-                object item = typeProjectItems.InvokeMember("Item", BindingFlags.InvokeMethod, null, objProjectItems, parms);
-                string itemName = typeDocument.InvokeMember("Name", BindingFlags.GetProperty, null, item, null).ToString();
-                // Dependent items are taken from the parent's folder, so path must already end
-                // with a separator.
-                zip.Entries.Add(path + itemName);
+                zip.Entries.Add(fileName);
+                object objProjectItems = typeDocument.InvokeMember("ProjectItems", BindingFlags.GetProperty, null, objProjectItem, null);
+                int count = (int)typeProjectItems.InvokeMember("Count", BindingFlags.GetProperty, null, objProjectItems, null);
+                // DTE collections are 1-based, so the loop runs from 1 through Count inclusive.
+                for (int i = 1; i <= count; i++)
+                {
+                    object[] parms = { i };
+                    object item = typeProjectItems.InvokeMember("Item", BindingFlags.InvokeMethod, null, objProjectItems, parms);
+                    string itemName = typeDocument.InvokeMember("Name", BindingFlags.GetProperty, null, item, null).ToString();
+                    // Dependent items are taken from the parent's folder, so path must already end
+                    // with a separator.
+                    zip.Entries.Add(path + itemName);
+                }
             }
-            // The archive must be closed before the project adds it, otherwise the file may still
-            // be open.
-            zip.Close();
+            finally
+            {
+                // The archive must be closed before the project adds it, otherwise the file may
+                // still be open; it is closed when adding an item fails too.
+                zip.Close();
+            }
             try
             {
 
@@ -97,7 +103,8 @@ namespace C1.Demo
             get
             {
                 DesignerVerbCollection col = base.Verbs;
-                // Adds the verb to the base collection on every read of Verbs.
+                // Adds the verb to the base collection on the first read of Verbs only.
+                foreach (DesignerVerb v in col) if (v.Text == "Update Zip...") return col;
                 col.Add(new DesignerVerb("Update Zip...", new EventHandler(UpdateZip)));
                 return col;
             }

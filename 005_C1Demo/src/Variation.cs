@@ -35,12 +35,13 @@ namespace C1.Demo
                     _disp = da.DisplayName;
 			}
 
-            // get Description
+            // get Description (the C1 attributes, such as Instructions, are descriptions too and
+            // are skipped, as for the form's description)
             attributes = mi.GetCustomAttributes(typeof(DescriptionAttribute), false);
 			if (attributes.Length > 0)
 			{
-                DescriptionAttribute da = attributes[0] as DescriptionAttribute;
-                if (da.Description.Length > 0)
+                DescriptionAttribute da = System.Array.Find(attributes, a => !a.GetType().FullName.StartsWith("C1")) as DescriptionAttribute;
+                if (da != null && da.Description.Length > 0)
                     _desc = da.Description;
             }
 

@@ -116,9 +116,10 @@ namespace C1.Demo
             }
             catch 
             {
-                // Leaving server null makes ValidateUrl fall back to the remote host.
+                // Without a local server ValidateUrl falls back to the remote host.
                 server.Close();
                 server = null;
+                uselocal = false;
             }
         }
 
@@ -135,9 +136,8 @@ namespace C1.Demo
             else if (uselocal && server != null && server.HasExited) {
                 Start();
             }
-            // When a running server was found rather than started, server stays null and the
-            // remote host is used.
-            string host = server == null ? _remotehost : _localhost;
+            // A running server that was found rather than started is used too.
+            string host = uselocal ? _localhost : _remotehost;
             return host + url;
         }
     }

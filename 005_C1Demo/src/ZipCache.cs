@@ -50,6 +50,7 @@ namespace C1.Demo
         /// <summary>
         /// Downloads each site zip once. A failed download throws and caches nothing.
         /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         string GetTempFileName(string url)
         {
             string zipUrl = GetZipUrl(url);
@@ -70,25 +71,31 @@ namespace C1.Demo
         {
             C1ZipFile c1zip = new C1ZipFile();
             c1zip.Open(GetTempFileName(url));
-            string zeName = GetZipEntryName(url);
-            StreamReader srd = new StreamReader(c1zip.Entries[zeName].OpenReader());
-            string c = srd.ReadToEnd();
-            srd.Close();
-            c1zip.Close();
-            return c;
+            try
+            {
+                string zeName = GetZipEntryName(url);
+                StreamReader srd = new StreamReader(c1zip.Entries[zeName].OpenReader());
+                string c = srd.ReadToEnd();
+                srd.Close();
+                return c;
+            }
+            finally { c1zip.Close(); }
         }
 
 		public string GetCodeBehind(string url)
 		{
 			C1ZipFile c1zip = new C1ZipFile();
             c1zip.Open(GetTempFileName(url));
-            // The code-behind entry name is the page entry name plus ".cs".
-            string zeName = GetZipEntryName(url) + ".cs";
-			StreamReader srd = new StreamReader(c1zip.Entries[zeName].OpenReader());
-			string c = srd.ReadToEnd();
-			srd.Close();
-			c1zip.Close();
-			return c;
+            try
+            {
+                // The code-behind entry name is the page entry name plus ".cs".
+                string zeName = GetZipEntryName(url) + ".cs";
+                StreamReader srd = new StreamReader(c1zip.Entries[zeName].OpenReader());
+                string c = srd.ReadToEnd();
+                srd.Close();
+                return c;
+            }
+            finally { c1zip.Close(); }
 		}
 
         public static readonly ZipCache Instance = new ZipCache();

@@ -91,10 +91,12 @@ namespace SampleExplorer
                 // The returned object is a proxy. Its methods run in the new domain, so inspected
                 // assemblies are never loaded into the caller's domain.
                 processor              = ( AssemblyInfoFetch ) appDomain.CreateInstanceFromAndUnwrap(fullPath, nameSpace);
-                initialized            = false;
+                initialized            = true;
             }
             catch ( Exception )
             {
+                // Without the domain the information is fetched in this one.
+                processor    = new AssemblyInfoFetch();
                 initialized  = false ;
             }
             return initialized;

@@ -47,7 +47,7 @@ namespace SampleExplorer
                     {
                         try
                         {
-                            asm = Assembly.LoadFile(assemblyPath);
+                            asm = Assembly.LoadFile(fi.FullName);
                             _asmList.Add(fullName, asm);
                         }
                         catch
@@ -279,15 +279,15 @@ namespace SampleExplorer
                         foreach ( CustomAttributeTypedArgument c in cConstrs )
                         {
                             // Non-string values are stored through ToString. String values are
-                            // stored as they are, so a null string argument leaves a null slot.
-                            if ( c.ArgumentType != typeof(string) ) s[idx] = c.Value.ToString();
+                            // stored as they are, so a null argument leaves a null slot.
+                            if ( c.ArgumentType != typeof(string) && c.Value != null ) s[idx] = c.Value.ToString();
                             else s[idx] = c.Value as string;
                             ++idx;
                         }
                         foreach ( CustomAttributeNamedArgument n in cNamed )
                         {
                             string nName = n.MemberInfo.Name+"=";
-                            if ( n.TypedValue.ArgumentType != typeof(string) ) nName += n.TypedValue.Value.ToString();
+                            if ( n.TypedValue.ArgumentType != typeof(string) && n.TypedValue.Value != null ) nName += n.TypedValue.Value.ToString();
                             else nName += n.TypedValue.Value as string;
                             s[idx] = nName; ++idx;
                         }

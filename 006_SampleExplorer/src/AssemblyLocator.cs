@@ -79,8 +79,8 @@ namespace SampleExplorer
             public string FileFilter
             {
                 get { return _fileFilter; }
-                // Changing the filter drops all folder lists.
-                set { vs70 = vs71 = vs80 = null; _fileFilter = value; }
+                // Changing the filter reads all folder lists again.
+                set { vs70 = vs71 = vs80 = null; _fileFilter = value; _init(); }
             }
             /// <summary>
             /// Each folder is joined straight to the name, so it must end with a separator. The

@@ -203,6 +203,8 @@ namespace SampleExplorer
                                 cfList[i] = name;
                                 if (!localAssemblyList.ContainsKey(name))
                                 {
+                                    // A new entry is visited in the next pass.
+                                    loadedAsm = true;
                                     if (globalAssemblyList.ContainsKey(name))
                                         localAssemblyList[name] = globalAssemblyList[name];
                                     else
@@ -211,7 +213,6 @@ namespace SampleExplorer
                                         c1nfo.Path = GetAssemblyPath(c1nfo.Name, vsRev);
                                         localAssemblyList.Add(name, c1nfo);
                                         globalAssemblyList.Add(name, c1nfo);
-                                        loadedAsm = true;
                                     }
                                 }
                             }
@@ -228,8 +229,9 @@ namespace SampleExplorer
                                 if (!localAssemblyList.ContainsKey(name))
                                 {
                                     // An entry taken from the global table was resolved before, so
-                                    // its references are too.
+                                    // its references are too; they are added in the next pass.
                                     localAssemblyList.Add(name, globalAssemblyList[name]);
+                                    loadedAsm = true;
                                 }
                             }
                         }

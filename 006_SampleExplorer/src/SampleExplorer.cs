@@ -454,19 +454,20 @@ namespace SampleExplorer
                     layoutPanel.Controls.Add(pb, 2, prow);
                 }
 
-                // ToString appends " (CS)" or " (VB)", so a sample name followed by a space finds
-                // a line already listed under the same name, such as "Name (CS)".
-                int flstind = listSamples.FindString(ll.text + " ");
+                // A line already listed under the same name, such as "Name (CS)".
+                int flstind = -1;
+                for (int i = 0; i < listSamples.Items.Count && flstind < 0; i++)
+                    if (((ListLine)listSamples.Items[i]).text == ll.text) flstind = i;
                 if (flstind >= 0)
                 {
-                    // A found line with exactly one language takes the other row from this entry,
-                    // so both languages share one list line; otherwise the entry gets its own
-                    // line.
+                    // A found line with exactly one language takes this entry's row in the other
+                    // language, so both languages share one list line; otherwise the entry gets
+                    // its own line.
                     ListLine fndline = (ListLine)listSamples.Items[flstind];
-                    if (fndline.csrow >= 0 && fndline.vbrow < 0)
+                    if (fndline.csrow >= 0 && fndline.vbrow < 0 && ll.vbrow >= 0)
                         fndline.vbrow = ll.vbrow;
                     else
-                        if (fndline.csrow < 0 && fndline.vbrow >= 0)
+                        if (fndline.csrow < 0 && fndline.vbrow >= 0 && ll.csrow >= 0)
                             fndline.csrow = ll.csrow;
                         else
                             listSamples.Items.Add(ll);
@@ -597,7 +598,7 @@ namespace SampleExplorer
                         if (e.KeyCode == Keys.End)
                             scrollmsg = SB_BOTTOM;
                         else
-                            scrollmsg = 0;
+                            return;
             layoutPanel.SendMessage(WM_VSCROLL, scrollmsg, scrolllpos);
         }
 
@@ -895,8 +896,7 @@ namespace SampleExplorer
                         else
                         {
                             StringBuilder sb = new StringBuilder();
-                            sb.Append(readmecontent[2]);
-                            for (int i = 3; i < readmecontent.Length; i++)
+                            for (int i = 2; i < readmecontent.Length; i++)
                             {
                                 string line = readmecontent[i];
                                 if (line.Length == 0)

@@ -71,16 +71,21 @@ namespace C1.Demo
 			// while the document is read.
 			reader.XmlResolver = null;
 			System.Data.DataSet items = new System.Data.DataSet();
+			string channelName;
 			try 
 			{ 
 				// ReadXml infers one table per repeated element, so "channel", "image" and "item"
 				// exist only if the feed contains them; a feed with no items leaves no "item"
 				// table.
 				items.ReadXml(reader);
+
+				// get channel title
+				channelName = items.Tables["channel"].Rows[0]["title"].ToString();
 			}
 			catch (Exception e) 
 			{	// this can throw various exceptions depending
-				// on how bad the problem was with the xml
+				// on how bad the problem was with the xml, or
+				// when it holds no channel title
 				MessageBox.Show(
 					e.Message, 
 					url, 
@@ -89,9 +94,10 @@ namespace C1.Demo
 					);
 				return false;
 			}
-
-			// get channel title
-			string channelName = items.Tables["channel"].Rows[0]["title"].ToString();
+			finally
+			{
+				reader.Close();
+			}
 
 			// get channel image
 			Image img = null;
@@ -114,7 +120,7 @@ namespace C1.Demo
 			OutlineNode node = Outlines[indexChannel];
 
 			// add items in this channel
-			System.Data.DataTable t = (System.Data.DataTable)items.Tables["item"];
+			System.Data.DataTable t = (System.Data.DataTable)items.Tables["item"] ?? new System.Data.DataTable();
 			foreach(System.Data.DataRow r in t.Rows)
 			{
 				string title = r["title"].ToString();

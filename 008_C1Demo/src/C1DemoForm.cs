@@ -260,6 +260,8 @@ namespace C1.Demo {
 		/// Nothing stops the same path being added twice or a reference cycle from recursing again.
 		/// </summary>
 		private void AddAssemblyReference(CompilerParameters cp, Assembly a) {
+			// A design loaded earlier is read from memory and has no file to refer to.
+			if (a.Location.Length == 0) return;
 			cp.ReferencedAssemblies.Add(a.Location);
 			if (!a.GlobalAssemblyCache) {
 				foreach (AssemblyName an in a.GetReferencedAssemblies()) {
@@ -424,8 +426,9 @@ namespace C1.Demo {
 				}
 				MessageBox.Show(message, "Errors during compile.");
 			}
-			// Assembly.LoadFile keeps the dll loaded for the rest of the process.
-			return results.Errors.HasErrors ? null : Assembly.LoadFile(designer);
+			// The dll is loaded from its bytes, so the file stays free for the next load to compile
+			// over, and each load gets the design it compiled.
+			return results.Errors.HasErrors ? null : Assembly.Load(File.ReadAllBytes(designer));
 		}
 
 		Process run;

@@ -15,8 +15,10 @@ namespace C1.Demo
 	{
 		private Hashtable writers;
 		private Hashtable readers;
+		// The stream of each culture's open writer, and what each culture's last writer wrote.
+		private Hashtable streams;
+		private Hashtable written;
         private IDesignerHost host = null;
-		private MemoryStream ms = null;
         private bool disposed = false;
 
 		/// <summary>
@@ -27,6 +29,8 @@ namespace C1.Demo
             this.host = host;
 			writers = new Hashtable();
 			readers = new Hashtable();
+			streams = new Hashtable();
+			written = new Hashtable();
 		}
 
         ~ResourceServiceProvider()
@@ -40,12 +44,14 @@ namespace C1.Demo
 		/// </summary>
 		private void SerializationComplete()
 		{
-			foreach(IResourceWriter w in writers.Values)
+			foreach(DictionaryEntry de in writers)
 			{
+				IResourceWriter w = (IResourceWriter)de.Value;
 				if (w != null) 
 				{
 					w.Close();
 					w.Dispose();
+					written[de.Key] = ((MemoryStream)streams[de.Key]).ToArray();
 				}
 			}
 			// Clearing the table means a later request for the same culture creates a new writer
@@ -74,12 +80,9 @@ namespace C1.Demo
             {
                 // Closing the writers first makes each one write its ResX output into its stream,
                 // so the bytes returned below include it. Repeated reads find both tables empty
-                // and close nothing more.
+                // and close nothing more. These are the invariant culture's resources.
                 SerializationComplete();
-                if (ms != null)
-                    return ms.GetBuffer();
-                else
-                    return null;
+                return (byte[])written[CultureInfo.InvariantCulture];
             }
         }
 
@@ -89,12 +92,15 @@ namespace C1.Demo
 		public IResourceReader GetResourceReader(CultureInfo info)
 		{
 			// A culture with no entry gives null from the Hashtable, so a reader is created and
-			// cached only on first request.
+			// cached only on first request. It reads what was last written for that culture;
+			// a culture with nothing written has no resources and no reader.
 			ResXResourceReader reader = (ResXResourceReader)readers[info];
 			if (reader == null)
 			{
-                ms = new MemoryStream();
-				reader = new ResXResourceReader(ms);			
+				byte[] data = (byte[])written[info];
+				if (data == null)
+					return null;
+				reader = new ResXResourceReader(new MemoryStream(data));
 				readers.Add(info, reader);
 			}
 			return reader;
@@ -108,7 +114,8 @@ namespace C1.Demo
 			ResXResourceWriter writer = (ResXResourceWriter)writers[info];
 			if (writer == null)
 			{
-                ms = new MemoryStream();
+                MemoryStream ms = new MemoryStream();
+                streams[info] = ms;
 				writer = new ResXResourceWriter(ms);
 				
 				writers.Add(info, writer);

@@ -344,7 +344,8 @@ namespace Demo.C1Command
 
         /// <summary>
         /// Accepts typed text with or without a trailing percent sign, e.g. "150%" or "150" both
-        /// become factor 1.5. Empty or non-numeric text is ignored.
+        /// become factor 1.5. Empty or non-numeric text, and a factor outside the rich text box's
+        /// range (above 1/64, below 64), is ignored.
         /// </summary>
         private void ViewZoomCombobox_ChangeCommitted(object sender, EventArgs e)
         {
@@ -358,7 +359,7 @@ namespace Demo.C1Command
                 text = text.Substring(0, text.Length - 1);
 
             float zoomPercent;
-            if (!float.TryParse(text, out zoomPercent))
+            if (!float.TryParse(text, out zoomPercent) || zoomPercent <= 100.0f / 64 || zoomPercent >= 6400.0f)
                 return;
 
             SetZoomFactor(zoomPercent / 100.0f);
@@ -754,6 +755,8 @@ namespace Demo.C1Command
             string filePathName = documentPath + '\\' + documentName;
 
             richTextBox1.SaveFile(filePathName, fileType);
+            // The next plain Save keeps this format.
+            documentFileType = fileType;
             // Clearing Modified raises ModifiedChanged, which refreshes the status bar icon.
             richTextBox1.Modified = false;
         }
