@@ -243,6 +243,22 @@ namespace Tests
 				var zoom = (ToolStripComboBox)All(ribbon).OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripComboBox>()).Single(c => c.Items.Contains("150%"));
 				zoom.SelectedItem = "150%";
 				Assert.Equal(1.5f, rtb.ZoomFactor, 3);
+				// A typed zoom out of the box's range is ignored.
+				zoom.Text = "0";
+				typeof(ToolStripControlHost).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zoom, new object[] { new KeyEventArgs(Keys.Enter) });
+				Assert.Equal(1.5f, rtb.ZoomFactor, 3);
+
+				// Saved as text, the document stays text on the next Save.
+				string doc = System.IO.Path.Combine(Util.TempDir(), "letter.rtf");
+				rtb.SaveFile(doc, RichTextBoxStreamType.RichText);
+				void Call(string method, params object[] args) => typeof(Demo.C1Command.SpellChecker).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+				Call("LoadDocument", doc);
+				Call("SaveDocumentAsTextButton_Click", null, EventArgs.Empty);
+				rtb.AppendText(" Bye.");
+				Call("SaveDocumentButton_Click", null, EventArgs.Empty);
+				string text = System.IO.File.ReadAllText(System.IO.Path.ChangeExtension(doc, ".txt"));
+				Assert.StartsWith("Yesterday I received", text);
+				Assert.EndsWith("Bye.", text);
 			}
 		}
 

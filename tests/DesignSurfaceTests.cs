@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Globalization;
+using System.Resources;
 using System.ComponentModel.Design;
 using System.Diagnostics;
 using System.IO;
@@ -43,6 +46,17 @@ namespace Tests
 			var run = Running(surface);
 			Assert.False(run.HasExited);
 			run.Kill();
+
+			// The resource service keeps each culture's resources: the invariant culture's come
+			// back exactly as written, and its reader reads them.
+			var resources = (ResourceServiceProvider)surface.GetService(typeof(System.ComponentModel.Design.IResourceService));
+			resources.GetResourceWriter(CultureInfo.InvariantCulture).AddResource("Greeting", "Hello");
+			resources.GetResourceReader(CultureInfo.InvariantCulture);
+			resources.GetResourceWriter(new CultureInfo("fr")).AddResource("Greeting", "Bonjour");
+			byte[] bytes = resources.Resources;
+			Assert.DoesNotContain((byte)0, bytes);
+			foreach (var reader in new[] { new ResXResourceReader(new MemoryStream(bytes)), resources.GetResourceReader(CultureInfo.InvariantCulture) })
+				Assert.Equal("Hello", reader.Cast<DictionaryEntry>().Single(e => (string)e.Key == "Greeting").Value);
 		}
 	}
 }

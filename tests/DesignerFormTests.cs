@@ -16,9 +16,12 @@ namespace Tests
 		public void P10_DesignerLaysOutAnXmlLayoutShowsItsCodeAndRunsIt()
 		{
 			string layout = Path.Combine(Util.TempDir(), "layout.xml");
+			// An attribute that names no property is passed over; a number goes through the
+			// property's converter; a comment among the children is no property.
 			File.WriteAllText(layout, @"<Controls>
-  <Button Type=""Button"" Text=""Go"" Dock=""Bottom"" />
+  <Button Type=""Button"" Text=""Go"" Dock=""Bottom"" Height=""40"" Note=""none"" />
   <SplitContainer Type=""SplitContainer"" Dock=""Fill"">
+    <!-- the text box -->
     <Panel1><TextBox Type=""TextBox"" Text=""Hello"" Dock=""Top"" /></Panel1>
   </SplitContainer>
 </Controls>");
@@ -31,6 +34,7 @@ namespace Tests
 				var button = root.Controls.OfType<Button>().Single();
 				Assert.Equal("Go", button.Text);
 				Assert.Equal(DockStyle.Bottom, button.Dock);
+				Assert.Equal(40, button.Height);
 				var box = root.Controls.OfType<SplitContainer>().Single().Panel1.Controls.OfType<TextBox>().Single();
 				Assert.Equal("Hello", box.Text);
 
@@ -51,20 +55,27 @@ namespace Tests
 				// The saved design, loaded back into a new designer, keeps its controls in its code
 				// and in the next run. Load compiles against every assembly loaded, so it runs in a
 				// domain of its own, as in the program, and not among the test host's assemblies.
+				// A second design loaded in the same domain shows its own controls.
 				string saved = Path.ChangeExtension(exe, ".cs");
+				string other = Path.Combine(Util.TempDir(), "Other.cs");
+				File.WriteAllText(other, File.ReadAllText(saved).Replace("\"Hello\"", "\"Again\""));
+				string rerun, otherCode;
 				var domain = System.AppDomain.CreateDomain("design", null, new System.AppDomainSetup { ApplicationBase = Util.Bin + "/" });
 				try
 				{
 					var again = (DesignerLoad)domain.CreateInstanceFromAndUnwrap(typeof(DesignerLoad).Assembly.Location, typeof(DesignerLoad).FullName);
 					code = again.LoadAndRun(saved);
+					rerun = File.ReadAllText(saved);
+					otherCode = again.LoadAndRun(other);
 				}
 				finally { System.AppDomain.Unload(domain); }
-				foreach (string text in new[] { code, File.ReadAllText(saved) })
+				foreach (string text in new[] { code, rerun })
 				{
 					Assert.Contains(button.Name, text);
 					Assert.Contains(box.Name, text);
 					Assert.Contains("\"Hello\"", text);
 				}
+				Assert.Contains("\"Again\"", otherCode);
 			}
 		}
 	}

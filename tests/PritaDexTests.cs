@@ -221,6 +221,8 @@ namespace Tests
 					var spell = All(tree.TreeView.Nodes).Single(n => n.Text == "C1SpellChecker Component");
 					Assert.Equal(typeof(Demo.C1Command.SpellChecker), ((DemoTag)spell.Tag).Type);
 					Assert.Contains(All(tree.TreeView.Nodes), n => (n.Tag as DemoTag)?.Type == typeof(Demo.C1Command.NFL2006));
+					// The tests' library exports other types before its demo form.
+					Assert.Contains(All(tree.TreeView.Nodes), n => (n.Tag as DemoTag)?.Type == typeof(VariationDemo));
 				}
 			}
 			finally { System.IO.File.Move(catalog + ".away", catalog); }

@@ -27,9 +27,12 @@ namespace Tests
 			var t = typeof(SampleExplorer.SampleExplorer);
 			const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
 			t.GetField("gMeasure", flags).SetValue(form, form.CreateGraphics());
-			t.GetMethod("ProcessDirectory", flags).Invoke(form, new object[] { root });
+			Scan(form, root);
 			return form;
 		}
+
+		static void Scan(SampleExplorer.SampleExplorer form, string dir) =>
+			typeof(SampleExplorer.SampleExplorer).GetMethod("ProcessDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { dir });
 
 		[Fact]
 		public void S1_ListsSamplesWithReadmeLanguageAndPicture()
@@ -52,6 +55,14 @@ namespace Tests
 				Assert.Contains("About Grid Sample", DemoTests.Find<TextBox>(panel, rows["Grid Sample"] + "readme").Text);
 				Assert.NotNull(DemoTests.Find<PictureBox>(panel, "0picbox").Image);
 				Assert.Empty(panel.Controls.Find("2samp", true));
+
+				// A name that begins a listed one, and a second sample of a listed name and
+				// language, get lines of their own.
+				Sample(Path.Combine(root, "More", "Chart"), "Chart2005.csproj", "Chart");
+				Sample(Path.Combine(root, "More", "Grid"), "Grid2005.csproj", "Grid Sample");
+				Scan(form, Path.Combine(root, "More", "Chart"));
+				Scan(form, Path.Combine(root, "More", "Grid"));
+				Assert.Equal(new[] { "Chart (CS)", "Chart Sample (VB)", "Grid Sample (CS)", "Grid Sample (CS)" }, list.Items.Cast<object>().Select(o => o.ToString()));
 			}
 		}
 
@@ -105,31 +116,56 @@ namespace Tests
 		public void S2_LaunchCopiesSiteAssembliesAndOpensTheIde()
 		{
 			string root = Util.TempDir(), asmDir = Util.TempDir(), ide = Util.TempDir();
-			var cp = new CompilerParameters { OutputAssembly = Path.Combine(asmDir, "C1.Something.dll") };
-			Assert.False(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(cp, "public class Something {}").Errors.HasErrors);
+			// C1.Something, and C1.ChainA, which refers to C1.ChainB, which refers to C1.ChainC.
+			void Compile(string name, string source, params string[] refs)
+			{
+				var cp = new CompilerParameters(refs.Select(r => Path.Combine(asmDir, r + ".dll")).ToArray()) { OutputAssembly = Path.Combine(asmDir, name + ".dll") };
+				Assert.False(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(cp, source).Errors.HasErrors);
+			}
+			Compile("C1.Something", "public class Something {}");
+			Compile("C1.ChainC", "public class C {}");
+			Compile("C1.ChainB", "public class B { public C c; }", "C1.ChainC");
+			Compile("C1.ChainA", "public class A { public B b; }", "C1.ChainB");
 			Util.RegValue(Util.Registry, @"SOFTWARE\Microsoft\.NETFramework\AssemblyFolders\C1", "", asmDir);
 			Directory.CreateDirectory(Path.Combine(ide, "IDE"));
 			File.Copy(Path.Combine(Util.Bin, "devenv.exe"), Path.Combine(ide, "IDE", "devenv.exe"));
 			Environment.SetEnvironmentVariable("VS80COMNTOOLS", ide + "/Tools\\");
 
-			string site = Path.Combine(root, "Site");
-			Directory.CreateDirectory(site);
-			File.WriteAllText(Path.Combine(site, "Site2005.sln"), "");
-			File.WriteAllText(Path.Combine(site, "readme.txt"), "Web Site\n");
-			new System.Drawing.Bitmap(4, 4).Save(Path.Combine(site, "screenshot.png"));
-			File.WriteAllText(Path.Combine(site, "Default.aspx"), "<%@ Register Assembly=\"C1.Something\" Namespace=\"C1\" TagPrefix=\"c1\" %>\n<html></html>");
-			File.WriteAllText(Path.Combine(site, "licenses.licx"), "");
-			File.WriteAllText(Path.Combine(site, "web.config"), "<configuration><appSettings/></configuration>");
-
-			using (var form = Explore(root))
+			// Launches a web site whose page names the assembly, and gives its folder.
+			string Launch(string root, string assembly)
 			{
-				DemoTests.ClickLink(DemoTests.Find<LinkLabel>(form, "0link"));
+				string site = Path.Combine(root, "Site");
+				Directory.CreateDirectory(site);
+				File.WriteAllText(Path.Combine(site, "Site2005.sln"), "");
+				File.WriteAllText(Path.Combine(site, "readme.txt"), "Web Site\n");
+				new System.Drawing.Bitmap(4, 4).Save(Path.Combine(site, "screenshot.png"));
+				File.WriteAllText(Path.Combine(site, "Default.aspx"), "<%@ Register Assembly=\"" + assembly + "\" Namespace=\"C1\" TagPrefix=\"c1\" %>\n<html></html>");
+				File.WriteAllText(Path.Combine(site, "licenses.licx"), "");
+				File.WriteAllText(Path.Combine(site, "web.config"), "<configuration><appSettings/></configuration>");
+				using (var form = Explore(root))
+					DemoTests.ClickLink(DemoTests.Find<LinkLabel>(form, "0link"));
+				return site;
 			}
 
+			string site = Launch(root, "C1.Something");
 			Assert.True(File.Exists(Path.Combine(site, "Bin", "C1.Something.dll")));
+			// A second site of the same assembly gets its references' references too.
+			Launch(Util.TempDir(), "C1.ChainA");
+			string second = Launch(Util.TempDir(), "C1.ChainA");
+			Assert.True(File.Exists(Path.Combine(second, "Bin", "C1.ChainC.dll")));
 			string opened = Path.Combine(ide, "IDE", "devenv.opened");
 			for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(100);
 			Assert.Contains("Site2005.sln", File.ReadAllText(opened));
+
+			// A locator whose filter is set later still finds the assemblies; an assembly is read
+			// from a path relative to the current folder.
+			var locator = new SampleExplorer.SampleExplorer.AssemblyLocator();
+			locator.FileFilter = "C1.*.dll";
+			Assert.EndsWith("C1.Something.dll", locator.GetAssemblyPath("C1.Something", "80"));
+			string cwd = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = asmDir;
+			try { Assert.Equal("C1.ChainB", new SampleExplorer.AssemblyInfoFetch().GetAssemblyReferenceNames("C1.ChainA.dll", "C1.", false)); }
+			finally { Environment.CurrentDirectory = cwd; }
 		}
 	}
 }

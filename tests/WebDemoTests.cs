@@ -45,6 +45,14 @@ namespace Tests
 				using (var main = new PritaDex.MainForm())
 				{
 					WebServer.Instance.Initialize("http://localhost", port, "http://remote.invalid", "/PritaDex");
+					string url = WebServer.Instance.ValidateUrl("/PritaDex/Sample.aspx");
+					Assert.Equal("http://localhost:" + port + "/PritaDex/Sample.aspx", url);
+					Assert.Contains("__C1Description", WaitFor(url));
+					// Pages of a site that is not cached yet, asked for at once, all come.
+					var start = new Barrier(8);
+					var pages = Enumerable.Range(0, 8).Select(i => System.Threading.Tasks.Task.Factory.StartNew(() =>
+					{ start.SignalAndWait(); return ZipCache.Instance.GetPageSource("/PritaDex/Sample.aspx"); }, System.Threading.Tasks.TaskCreationOptions.LongRunning)).ToArray();
+					Assert.All(pages, page => Assert.Contains("<%@ Page", page.Result));
 					main.Show();
 					main.ExecuteCommand("aspnet");
 					var tree = DemoTests.All(main).OfType<PritaDex.C1NavigationTree>().Single().TreeView;
@@ -52,9 +60,6 @@ namespace Tests
 					System.Windows.Forms.Application.DoEvents();
 					tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
 					var form = Assert.IsType<C1WebDemoForm>(tree.Parent.Tag);
-					string url = WebServer.Instance.ValidateUrl("/PritaDex/Sample.aspx");
-					Assert.Equal("http://localhost:" + port + "/PritaDex/Sample.aspx", url);
-					Assert.Contains("__C1Description", WaitFor(url));
 					Assert.Contains("partial class Sample", form.DemoCode);
 					Assert.Contains("<%@ Page", form.DemoDesign);
 				}
