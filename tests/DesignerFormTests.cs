@@ -55,7 +55,8 @@ namespace Tests
 				// The saved design, loaded back into a new designer, keeps its controls in its code
 				// and in the next run. Load compiles against every assembly loaded, so it runs in a
 				// domain of its own, as in the program, and not among the test host's assemblies.
-				// A second design loaded in the same domain shows its own controls.
+				// A second design loaded in the same domain shows its own controls, also when it is
+				// loaded again into the same window.
 				string saved = Path.ChangeExtension(exe, ".cs");
 				string other = Path.Combine(Util.TempDir(), "Other.cs");
 				File.WriteAllText(other, File.ReadAllText(saved).Replace("\"Hello\"", "\"Again\""));
@@ -66,7 +67,7 @@ namespace Tests
 					var again = (DesignerLoad)domain.CreateInstanceFromAndUnwrap(typeof(DesignerLoad).Assembly.Location, typeof(DesignerLoad).FullName);
 					code = again.LoadAndRun(saved);
 					rerun = File.ReadAllText(saved);
-					otherCode = again.LoadAndRun(other);
+					otherCode = again.LoadAndRun(other, twice: true);
 				}
 				finally { System.AppDomain.Unload(domain); }
 				foreach (string text in new[] { code, rerun })
@@ -84,13 +85,14 @@ namespace Tests
 	{
 		// Loads a saved design into a new designer window, shows its code, runs it, and returns
 		// the code.
-		public string LoadAndRun(string path)
+		public string LoadAndRun(string path, bool twice = false)
 		{
 			using (var designer = new C1DesignerForm())
 			{
 				designer.Show();
 				var surface = (C1DesignSurface)typeof(C1DesignerForm).GetField("surface", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(designer);
 				surface.Load(path);
+				if (twice) surface.Load(path);
 				designer.ShowCode("C#");
 				string code = DemoTests.All(designer).OfType<TextBox>().Single(t => t.Multiline && t.ReadOnly).Text;
 				surface.Run();

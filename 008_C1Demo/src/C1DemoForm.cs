@@ -98,13 +98,13 @@ namespace C1.Demo {
 
 		/// <summary>
 		/// Sites a loaded control, and the controls inside it, in the design under its own name when
-		/// the saved form declares a field of that name. Siting sets a control's Text to its name,
-		/// so the loaded Text is put back.
+		/// the saved form declares a field of that name, or under a new one when the design already
+		/// holds that name. Siting sets a control's Text to its name, so the loaded Text is put back.
 		/// </summary>
 		private static void AddToDesign(IDesignerHost host, Type form, Control ctrl) {
 			if (form.GetField(ctrl.Name, BindingFlags.NonPublic | BindingFlags.Instance) != null) {
 				string text = ctrl.Text;
-				host.Container.Add(ctrl, ctrl.Name);
+				host.Container.Add(ctrl, host.Container.Components[ctrl.Name] == null ? ctrl.Name : null);
 				ctrl.Text = text;
 			}
 			foreach (Control child in ctrl.Controls) {
