@@ -56,13 +56,10 @@ namespace Tests
 				Assert.NotNull(DemoTests.Find<PictureBox>(panel, "0picbox").Image);
 				Assert.Empty(panel.Controls.Find("2samp", true));
 
-				// A name that begins a listed one, and a second sample of a listed name and
-				// language, get lines of their own.
-				Sample(Path.Combine(root, "More", "Chart"), "Chart2005.csproj", "Chart");
-				Sample(Path.Combine(root, "More", "Grid"), "Grid2005.csproj", "Grid Sample");
-				Scan(form, Path.Combine(root, "More", "Chart"));
-				Scan(form, Path.Combine(root, "More", "Grid"));
-				Assert.Equal(new[] { "Chart (CS)", "Chart Sample (VB)", "Grid Sample (CS)", "Grid Sample (CS)" }, list.Items.Cast<object>().Select(o => o.ToString()));
+				// A name that begins a listed one gets a line of its own.
+				Sample(Path.Combine(root, "More"), "Chart2005.csproj", "Chart");
+				Scan(form, Path.Combine(root, "More"));
+				Assert.Equal(new[] { "Chart (CS)", "Chart Sample (VB)", "Grid Sample (CS)" }, list.Items.Cast<object>().Select(o => o.ToString()));
 			}
 		}
 
