@@ -1,11 +1,9 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.InteropServices;
 using System.Threading;
 
 using System.IO;
 using Microsoft.Win32;
-using System.Security.Cryptography;
 
 
 namespace Updater {
@@ -22,22 +20,21 @@ namespace Updater {
 
 		private void ProcessUpdate() {
 			try {
-				RegistryKey hskey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\VelteNor\\C1Live2");
+				RegistryKey liveKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\VelteNor\\C1Live2");
 
-				string appPath = (string)hskey.GetValue("InstallDir");
+				string appPath = (string)liveKey.GetValue("InstallDir");
 
 				
-				Process[] cranesInstances = Process.GetProcessesByName("C1LiveUI.2");
+				Process[] liveInstances = Process.GetProcessesByName("C1LiveUI.2");
 				// Waits for every running instance to exit so the installed files are no longer
 				// locked.
-				foreach(Process p in cranesInstances) {
+				foreach(Process p in liveInstances) {
 					p.WaitForExit();
 				}
 
 				string[] files = Directory.GetFiles(appPath + @"\LiveUTemp");
 				foreach(string f in files) {
 					Console.Out.WriteLine("Updating {0}", f);
-					FileInfo fi = new FileInfo(f);
 					bool isLocked = false;
 					int retries = 0;
 					do {
