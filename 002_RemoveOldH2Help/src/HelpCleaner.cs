@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 
@@ -247,10 +246,6 @@ namespace _RemoveOldH2Help
 			//build a string array with all files with the .ini extension
 			string [] files = Directory.GetFiles(cmdStr,"*.ini");
 			//for every file
-			ProcessStartInfo startInfo = new ProcessStartInfo("H2Reg.exe");
-			startInfo.WorkingDirectory = cmdStr;
-			startInfo.UseShellExecute = false;
-			Process proc = new Process();
 			string nextFile;
 			foreach(string s in files)
 			{
