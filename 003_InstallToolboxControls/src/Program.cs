@@ -27,10 +27,10 @@ namespace InstallToolboxControls
       if (vsaKey)
       {
       	
-      	Program _this = new Program();
+      	Program messageFilter = new Program();
         // The filter is registered before any automation call so that calls the busy IDE rejects
         // are retried instead of failing at once. It stays active until Revoke below.
-        _this.Register();
+        messageFilter.Register();
         
       	// args[0] picks the mode and args[1] the suite (-Net, -Asp or -Mobile). The remaining
       	// arguments are assembly paths. An unknown suite flag does nothing.
@@ -66,7 +66,7 @@ namespace InstallToolboxControls
         }
         
         // Revoke restores the default filter by registering null.
-        _this.Revoke();
+        messageFilter.Revoke();
         // Collect and wait for finalizers so the runtime wrappers around the IDE objects are
         // released before the process exits.
         GC.Collect();
@@ -99,12 +99,12 @@ namespace InstallToolboxControls
     /// <summary>
     /// True only when the key can be opened; a missing key gives null and false.
     /// </summary>
-    private static bool FindKey(string p)
+    private static bool FindKey(string keyPath)
     {
-      Microsoft.Win32.RegistryKey T = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(p, true);
-      if (T != null)
+      Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(keyPath, true);
+      if (key != null)
       {
-        T.Close();
+        key.Close();
         return true;
       }
       else
@@ -373,16 +373,15 @@ namespace InstallToolboxControls
       sol.AddFromTemplate(strProjectTemplate, tempDir, "dummyproj", false);
       EnvDTE.Window w = dte.Windows.Item(EnvDTE.Constants.vsWindowKindToolbox);
       EnvDTE.ToolBox tb = w.Object as EnvDTE.ToolBox;
-      string c1toolboxtabname = name;
       EnvDTE.ToolBoxTab c1tab = null;
       int tabs = tb.ToolBoxTabs.Count;
       // Toolbox tabs are a COM collection indexed from 1.
       for (int i = 1; i <= tabs; i++)
       {
-        EnvDTE.ToolBoxTab tmp = tb.ToolBoxTabs.Item(i);
-        if (tmp.Name == c1toolboxtabname)
+        EnvDTE.ToolBoxTab tab = tb.ToolBoxTabs.Item(i);
+        if (tab.Name == name)
         {
-          c1tab = tmp;
+          c1tab = tab;
           break;
         }
       }
@@ -390,14 +389,14 @@ namespace InstallToolboxControls
       // creating a second tab.
       if (c1tab == null)
       {
-        c1tab = tb.ToolBoxTabs.Add(c1toolboxtabname);
+        c1tab = tb.ToolBoxTabs.Add(name);
       }
       c1tab.Activate();
       // Assembly paths start at index 2, after the mode and the suite flag.
       for(int i = 2;i<args.Length;i++)
       {
       	// Each argument is added as a .NET component item on the active tab.
-      	c1tab.ToolBoxItems.Add(c1toolboxtabname, args[i], EnvDTE.vsToolBoxItemFormat.vsToolBoxItemFormatDotNETComponent);
+      	c1tab.ToolBoxItems.Add(name, args[i], EnvDTE.vsToolBoxItemFormat.vsToolBoxItemFormatDotNETComponent);
       }
       // The scratch solution is closed without saving, and its files are removed.
       dte.Solution.Close(false);
@@ -427,17 +426,17 @@ namespace InstallToolboxControls
       int tabs = tb.ToolBoxTabs.Count;
       for (int i = 1; i <= tabs; i++)
       {
-        EnvDTE.ToolBoxTab tmp = tb.ToolBoxTabs.Item(i);
-        if (tmp.Name == name)
+        EnvDTE.ToolBoxTab tab = tb.ToolBoxTabs.Item(i);
+        if (tab.Name == name)
         {
-          c1tab = tmp;
+          c1tab = tab;
           break;
         }
       }
       if (c1tab != null)
       {
         c1tab.Activate();
-        string[] _names = new string[7];
+        string[] toolboxNames;
         string assemblyName;
         int lastIndex = 0;
         // Assembly paths start at index 2 here.
@@ -449,15 +448,15 @@ namespace InstallToolboxControls
         	lastIndex = args[i].LastIndexOf("\\");
             lastIndex++;
             assemblyName = args[i].Substring(lastIndex);
-	        _names = C1ToolboxNames(assemblyName);
+	        toolboxNames = C1ToolboxNames(assemblyName);
 	        // Errors are swallowed per assembly, so one failure does not stop the remaining
 	        // arguments.
 	        try
 	        {
 	          // Null slots match no item name, so they remove nothing.
-	          for (int k = 0; k < _names.Length; ++k)
+	          for (int k = 0; k < toolboxNames.Length; ++k)
 	          {
-	            RemoveToolboxItem(c1tab, _names[k]);
+	            RemoveToolboxItem(c1tab, toolboxNames[k]);
 	          }
 	          // A tab holding only one item counts as emptied. This is checked after each
 	          // assembly, not once at the end.
@@ -482,9 +481,8 @@ namespace InstallToolboxControls
     /// </summary>
     void Register()
     {
-      IOleMessageFilter newFilter = this;
       IOleMessageFilter oldFilter;
-      CoRegisterMessageFilter(newFilter, out oldFilter);
+      CoRegisterMessageFilter(this, out oldFilter);
     }
 
     void Revoke()
