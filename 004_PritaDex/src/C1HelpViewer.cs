@@ -81,7 +81,7 @@ namespace PritaDex
 			string text = row["Name"].ToString();
 			TreeNode node = nodes.Add(text, text);
 			bool leaf = (bool)row["Leaf"];
-			node.Tag = (object)row;
+			node.Tag = row;
 			node.ImageKey = leaf ? "topic" : "closed";
 			node.SelectedImageKey = node.ImageKey;
 			if (!leaf) node.Nodes.Add("(Loading...)");

@@ -273,8 +273,8 @@ namespace PritaDex
 			{
 				try
 				{
-					Assembly assm = Assembly.LoadFrom(file.FullName);
-					PopulateDemoTree(assm);
+					Assembly assembly = Assembly.LoadFrom(file.FullName);
+					PopulateDemoTree(assembly);
 				}
 				catch
 				{
@@ -283,15 +283,15 @@ namespace PritaDex
 			}
 		}
 
-		void PopulateDemoTree(Assembly assm)
+		void PopulateDemoTree(Assembly assembly)
 		{
 			// get all exported C1DemoForm classes
-			Type[] types = assm.GetExportedTypes();
+			Type[] types = assembly.GetExportedTypes();
 			for (int i = 0; i < types.Length; i++)
 			{
 				// Only demo forms are created; the demo library's own base forms are no demos.
 				if (!types[i].IsSubclassOf(typeof(C1DemoForm)) || types[i].Assembly == typeof(C1DemoForm).Assembly) continue;
-				C1DemoForm demo = (C1DemoForm)assm.CreateInstance(types[i].FullName);
+				C1DemoForm demo = (C1DemoForm)assembly.CreateInstance(types[i].FullName);
 				if (demo != null)
 				{
 					// Create tree node for the demo (with variations)
@@ -303,7 +303,7 @@ namespace PritaDex
 					{
 						nodeProduct = treeView1.Nodes.Add(product, product, "product", "product");
 					}
-					TreeNode nodeFeatute = nodeProduct;
+					TreeNode nodeFeature = nodeProduct;
 					// An empty feature puts the demo directly under its product node.
 					if (feature.Length > 0)
 					{
@@ -312,9 +312,9 @@ namespace PritaDex
 						{
 							nodeFeatureFound = nodeProduct.Nodes.Add(feature, feature, "feature", "feature");
 						}
-						nodeFeatute = nodeFeatureFound;
+						nodeFeature = nodeFeatureFound;
 					}
-					TreeNode nodeDemo = nodeFeatute.Nodes.Add(title, title, "demo", "demo");
+					TreeNode nodeDemo = nodeFeature.Nodes.Add(title, title, "demo", "demo");
 					nodeDemo.Tag = new DemoTag(types[i]);
 					// add demo variations
 					for (int j = 0; j < demo.DemoVariations.Count; j++)
@@ -442,16 +442,16 @@ namespace PritaDex
 			{
 				// The node returned here is the new variation node. Its parent is the demo node,
 				// whose tag supplies the URL.
-				TreeNode demo = AddChildNode(row, tableDemo, "demo_id", "variation");
-				if (demo != null)
+				TreeNode variationNode = AddChildNode(row, tableDemo, "demo_id", "variation");
+				if (variationNode != null)
 				{
-					DemoTag parent = demo.Parent.Tag as DemoTag;
+					DemoTag parent = variationNode.Parent.Tag as DemoTag;
 					if (parent != null)
 					{
 						// For example, url "Sort.aspx" and method "Basic" give
 						// "Sort.aspx?Variation=Basic".
 						string url = parent.Url + "?Variation=" + row["method"].ToString();
-						demo.Tag = new DemoTag(parent.Type, url);
+						variationNode.Tag = new DemoTag(parent.Type, url);
 					}
 				}
 			}
@@ -500,30 +500,30 @@ namespace PritaDex
 		/// </summary>
 		TreeNode GetNextDemoNode(TreeNode start)
 		{
-			TreeNode nnext = null;
+			TreeNode next = null;
 			if (start == null)
 			{
-				nnext = GetFirstNode();
+				next = GetFirstNode();
 			}
 			else if (start.FirstNode != null)
 			{
-				nnext = start.FirstNode;
+				next = start.FirstNode;
 			}
 			else if (start.NextNode != null)
 			{
-				nnext = start.NextNode;
+				next = start.NextNode;
 			}
 			else if (start.NextVisibleNode != null)
 			{
-				nnext = start.NextVisibleNode;
+				next = start.NextVisibleNode;
 			}
-			if (nnext != null)
+			if (next != null)
 			{
-				if (!IsDemoNode(nnext))
+				if (!IsDemoNode(next))
 				{
-					return GetNextDemoNode(nnext);
+					return GetNextDemoNode(next);
 				}
-				return nnext;
+				return next;
 			}
 			return null;
 		}
@@ -546,30 +546,30 @@ namespace PritaDex
 		/// </summary>
 		TreeNode GetPrevDemoNode(TreeNode start)
 		{
-			TreeNode pprev = null;
+			TreeNode prev = null;
 			if (start == null)
 			{
-				pprev = null;
+				prev = null;
 			}
 			else if (start.PrevNode != null)
 			{
-				pprev = start.PrevNode;
-				while (pprev.LastNode != null)
+				prev = start.PrevNode;
+				while (prev.LastNode != null)
 				{
-					pprev = pprev.LastNode;
+					prev = prev.LastNode;
 				}
 			}
 			else if (start.Parent != null)
 			{
-				pprev = start.Parent;
+				prev = start.Parent;
 			}
-			if (pprev != null)
+			if (prev != null)
 			{
-				if (!IsDemoNode(pprev))
+				if (!IsDemoNode(prev))
 				{
-					return GetPrevDemoNode(pprev);
+					return GetPrevDemoNode(prev);
 				}
-				return pprev;
+				return prev;
 			}
 			return null;
 		}
@@ -630,7 +630,7 @@ namespace PritaDex
 
 		#endregion
 
-		#region Timer hanlders
+		#region Timer handlers
 		private void treeView1_BeforeSelect(object sender, System.Windows.Forms.TreeViewCancelEventArgs e)
 		{
 		}
@@ -686,8 +686,8 @@ namespace PritaDex
 				string path = (n.FullPath.Replace(treeView1.PathSeparator, "/"));
 				C1ZipEntry image = c1zip.Entries[path + "/screenshot.png"];
 				Image img = Image.FromStream(image.OpenReader());
-				ReplaceImage ri = new ReplaceImage(img);
-				ri.ShowDialog();
+				ReplaceImage dialog = new ReplaceImage(img);
+				dialog.ShowDialog();
 			}
 		}
 
@@ -707,20 +707,20 @@ namespace PritaDex
 				// "Grid/Sorting/Basic/screenshot.png".
 				string path = (n.FullPath.Replace(treeView1.PathSeparator, "/"));
 				string text = (v != null) ? v.Description : demo.DemoDescription;
-				System.IO.MemoryStream s1 = new System.IO.MemoryStream();
+				System.IO.MemoryStream imageStream = new System.IO.MemoryStream();
 				Bitmap bmp = ScreenCapture.GetControlImage(demo);
-				bmp.Save(s1, System.Drawing.Imaging.ImageFormat.Png);
+				bmp.Save(imageStream, System.Drawing.Imaging.ImageFormat.Png);
 				bmp.Dispose();
 				// The stream must be rewound so the zip entry is read from the start.
-				s1.Position = 0;
-				c1zip.Entries.Add(s1, path + "/screenshot.png");
-				System.IO.MemoryStream s2 = new System.IO.MemoryStream();
-				System.IO.StreamWriter w = new System.IO.StreamWriter(s2);
-				w.Write(text);
+				imageStream.Position = 0;
+				c1zip.Entries.Add(imageStream, path + "/screenshot.png");
+				System.IO.MemoryStream textStream = new System.IO.MemoryStream();
+				System.IO.StreamWriter writer = new System.IO.StreamWriter(textStream);
+				writer.Write(text);
 				// Flush before rewinding, or the writer's buffer leaves the stream empty.
-				w.Flush();
-				s2.Position = 0;
-				c1zip.Entries.Add(s2, path + "/readme.txt");
+				writer.Flush();
+				textStream.Position = 0;
+				c1zip.Entries.Add(textStream, path + "/readme.txt");
 			}
 		}
 		#endregion
@@ -900,7 +900,7 @@ namespace PritaDex
 		}
 		#endregion
 
-		#region C1DevToolFilter Help suppport
+		#region C1DevToolFilter Help support
 		public event System.EventHandler InfoRequested;
 
 		private void c1DevToolFilter1_InfoRequested(object sender, System.EventArgs e)

@@ -112,7 +112,7 @@ namespace PritaDex
             // name='O''Brien'. A null name formats as name=''.
             _view.RowFilter = string.Format("name='{0}'", name == null ? null : name.Replace("'", "''"));
             string tag = "";
-            string sum = "";
+            string summary = "";
             string url = "about:blank";
 
             // With no match, the tag and summary stay empty and the url is about:blank.
@@ -121,13 +121,13 @@ namespace PritaDex
                 DataRowView r = _view[0];
 
                 tag = r["tag"].ToString().Replace("\r\n", "");
-                sum = r["summary"].ToString().Replace("\r\n", "");
+                summary = r["summary"].ToString().Replace("\r\n", "");
                 url = r["url"].ToString();
             }
 
             // This needs product.html to be loaded and to define SetProduct; without an HTML
             // engine (Mono) there is no document to call.
-            if (viewer.Document != null) viewer.Document.InvokeScript("SetProduct", new object[] { tag, sum, url });
+            if (viewer.Document != null) viewer.Document.InvokeScript("SetProduct", new object[] { tag, summary, url });
         }
 
         public string Caption

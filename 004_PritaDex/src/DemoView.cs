@@ -174,7 +174,7 @@ namespace PritaDex
 			}
 			else
 			{
-				Control v = ( browser.Tag == null ) ? (Control)pager : (Control)viewer;
+				Control v = ( browser.Tag == null ) ? pager : viewer;
 
 				container.Attach( browser, v );
 				browser.EnsureSelection();
@@ -188,8 +188,8 @@ namespace PritaDex
 		
 		public void UpdateStatus()
 		{
-			TreeNode tn = browser.TreeView.SelectedNode;
-			container.StatusText = (tn != null) ? tn.FullPath : "";			
+			TreeNode node = browser.TreeView.SelectedNode;
+			container.StatusText = (node != null) ? node.FullPath : "";			
 		}
 
 		public void Stop()

@@ -82,10 +82,10 @@ namespace PritaDex
 					if(prop.PropertyType.IsEnum)
 					{
 						// handle enums
-						FieldInfo fi = prop.PropertyType.GetField(a.Value);
+						FieldInfo field = prop.PropertyType.GetField(a.Value);
 						// The enum value is looked up by field name, so Dock="Fill" works. An
 						// unknown name leaves the property unset.
-						value = (fi != null) ? fi.GetValue(null) : null;
+						value = (field != null) ? field.GetValue(null) : null;
 					}
 					else if(prop.PropertyType.Equals(typeof(Color)))
 					{
