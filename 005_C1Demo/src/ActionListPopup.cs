@@ -93,7 +93,7 @@ namespace C1.Demo
                     Items.Add(c);
                     settings.SetColumnSpan(c, 2);
                 }
-                else if (a.Descriptor.PropertyType == Type.GetType("System.Boolean"))
+                else if (a.Descriptor.PropertyType == typeof(bool))
                 {
                     // create checkbox
                     ToolStripCheckBox c = new ToolStripCheckBox();

@@ -9,18 +9,18 @@ namespace C1.Demo
     /// </summary>
     public class Association
     {
-        private PropertyDescriptor _pd;
+        private PropertyDescriptor _descriptor;
         private object _target;
 
         public Association(PropertyDescriptor pd, object target)
         {
-            _pd = pd;
+            _descriptor = pd;
             _target = target;
         }
 
         public PropertyDescriptor Descriptor
         {
-            get { return _pd; }
+            get { return _descriptor; }
         }
         public object Target
         {
@@ -28,7 +28,7 @@ namespace C1.Demo
         }
         public object Value
         {
-            get { return _pd.GetValue(_target); }
+            get { return _descriptor.GetValue(_target); }
             set
             {
                 // First tries converting the value to the property type, for example the text "5"
@@ -36,13 +36,13 @@ namespace C1.Demo
                 // Remaining failures are ignored.
                 try
                 {
-                    _pd.SetValue(_target, Convert.ChangeType(value, _pd.PropertyType));
+                    _descriptor.SetValue(_target, Convert.ChangeType(value, _descriptor.PropertyType));
                 }
                 catch
                 {
                     try // to convert null to a value
                     {
-                        _pd.SetValue(_target, value);
+                        _descriptor.SetValue(_target, value);
                     }
                     catch
                     {

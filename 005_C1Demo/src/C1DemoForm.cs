@@ -207,12 +207,12 @@ namespace C1.Demo
                 string zipPath = string.Format("{0}\\{1}.zip", TEMP_DIR, zip);
 
                 // read zip stream into temporary file
-                byte[] ba = new byte[zipStream.Length];
+                byte[] zipBytes = new byte[zipStream.Length];
                 // Assumes a single Read fills the whole buffer and that the stream is seekable so
                 // its Length is known.
-                zipStream.Read(ba, 0, (int)zipStream.Length);
+                zipStream.Read(zipBytes, 0, (int)zipStream.Length);
                 zipStream.Close();
-                File.WriteAllBytes(zipPath, ba);
+                File.WriteAllBytes(zipPath, zipBytes);
 
                 // read zip entry
                 C1ZipFile c1zip = new C1ZipFile();
@@ -427,8 +427,8 @@ namespace C1.Demo
 
             if (!tempFiles.Contains(ext))
             {
-                string tf = GetUniqueTempFileName(ext);
-                tempFiles.Add(ext, tf);
+                string fileName = GetUniqueTempFileName(ext);
+                tempFiles.Add(ext, fileName);
             }
             return tempFiles[ext].ToString();
         }

@@ -81,15 +81,15 @@ namespace C1.Demo
 
 	            object oProperties = typeDocument.InvokeMember("Properties", BindingFlags.GetProperty, null, oProjectItem, null);
 
-	            object[] parms2 = { "BuildAction" };
+	            object[] parmsBuildAction = { "BuildAction" };
 
-	            object oProperty = typeProperties.InvokeMember("Item", BindingFlags.InvokeMethod, null, oProperties, parms2);
+	            object oProperty = typeProperties.InvokeMember("Item", BindingFlags.InvokeMethod, null, oProperties, parmsBuildAction);
 
 	            // Setting BuildAction to 3 marks the item as an embedded resource, as the inline
 	            // note says.
-	            object[] parms3 = { 3 };   // embed flat resource
+	            object[] parmsEmbed = { 3 };   // embed flat resource
 		
-	            typeProperty.InvokeMember("Value", BindingFlags.PutDispProperty, null, oProperty, parms3);
+	            typeProperty.InvokeMember("Value", BindingFlags.PutDispProperty, null, oProperty, parmsEmbed);
                 MessageBox.Show("Zip file updated successfully.", name);
             }
             catch (System.Exception exc)

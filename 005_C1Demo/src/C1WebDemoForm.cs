@@ -87,14 +87,14 @@ namespace C1.Demo
         /// These start empty and are filled in from hidden page elements once the document has
         /// loaded.
         /// </summary>
-        string desc = "";
-        string inst = "";
+        string description = "";
+        string instructions = "";
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override string DemoDescription
         {
             get
             {
-                return desc;
+                return description;
             }
         }
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -102,7 +102,7 @@ namespace C1.Demo
         {
             get
             {
-                return inst;
+                return instructions;
             }
         }
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -182,9 +182,9 @@ namespace C1.Demo
             {
                 // read element value and update local value
                 string value = GetValueFromHtmlElement(htmlDesc);
-                if (desc != value)
+                if (description != value)
                 {
-                    desc = value;
+                    description = value;
                     if (descriptionChanged != null)
                         descriptionChanged(this, new EventArgs());
                 }
@@ -193,9 +193,9 @@ namespace C1.Demo
             {
                 // read element value and update local value
                 string value = GetValueFromHtmlElement(htmlInst);
-                if (inst != value)
+                if (instructions != value)
                 {
-                    inst = value;
+                    instructions = value;
                     if (instructionsChanged != null)
                         instructionsChanged(this, new EventArgs());
                 }

@@ -6,10 +6,10 @@ namespace C1.Demo
     public class Variation
     {
         string _name;
-        string _disp;
-        string _desc;
-        string _inst;
-        bool _hasinst;
+        string _displayName;
+        string _description;
+        string _instructions;
+        bool _hasInstructions;
         
         /// <summary>
         /// Display name defaults to the method name. Empty DisplayName, Description or Instructions
@@ -21,9 +21,9 @@ namespace C1.Demo
             _name = mi.Name;
             
             // collect property info
-            _disp = _name;
-            _desc = "";
-            _inst = "";
+            _displayName = _name;
+            _description = "";
+            _instructions = "";
             object[] attributes;
 
             // get DisplayName
@@ -32,7 +32,7 @@ namespace C1.Demo
 			{
                 DisplayNameAttribute da = attributes[0] as DisplayNameAttribute;
                 if (da.DisplayName.Length > 0)
-                    _disp = da.DisplayName;
+                    _displayName = da.DisplayName;
 			}
 
             // get Description (the C1 attributes, such as Instructions, are descriptions too and
@@ -42,7 +42,7 @@ namespace C1.Demo
 			{
                 DescriptionAttribute da = System.Array.Find(attributes, a => !a.GetType().FullName.StartsWith("C1")) as DescriptionAttribute;
                 if (da != null && da.Description.Length > 0)
-                    _desc = da.Description;
+                    _description = da.Description;
             }
 
             // get Instructions
@@ -51,10 +51,10 @@ namespace C1.Demo
 			{
 				InstructionsAttribute ia = attributes[0] as InstructionsAttribute;
 				if (ia.Description.Length > 0)
-					_inst = ia.Description;
+					_instructions = ia.Description;
                 // Any Instructions attribute, even an empty one, stops the fall back to the form's
                 // instructions.
-                _hasinst = true;
+                _hasInstructions = true;
             }
         }
 
@@ -65,23 +65,23 @@ namespace C1.Demo
         }
         public string DisplayName
         {
-            get { return _disp; }
+            get { return _displayName; }
         }
         public string Description
         {
-            get { return _desc; }
+            get { return _description; }
         }
         public string Instructions
         {
-            get { return _inst; }
+            get { return _instructions; }
         }
 
         // instructions used to default to project instructions
         public string InheritInstructions(C1DemoForm d)
         {
-            if (!_hasinst)
+            if (!_hasInstructions)
                 return d.DemoInstructions;
-            return _inst;
+            return _instructions;
         }
 
         // invoke a variation (function) from a C1DemoForm (class instance)

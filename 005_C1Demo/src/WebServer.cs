@@ -24,7 +24,7 @@ namespace C1.Demo
         private Process     server;
         private bool        uselocal = true;
 
-        private bool        testactive;
+        private bool        checkActive;
 
         /// <summary>
         /// Extracts web.zip when the web folder is missing or older than the zip, then copies the
@@ -35,15 +35,15 @@ namespace C1.Demo
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string webName = appPath + "web";
             string zipName = webName + ".zip";
-            bool updated = Directory.Exists(webName);
+            bool extracted = Directory.Exists(webName);
             // A missing zip has a very old write time, so an existing folder is kept.
-            if (!updated || File.GetLastWriteTime(zipName) > Directory.GetLastWriteTime(webName)) {
-                if (updated)
+            if (!extracted || File.GetLastWriteTime(zipName) > Directory.GetLastWriteTime(webName)) {
+                if (extracted)
                     Directory.Delete(webName, true);
-                C1ZipFile z = new C1ZipFile();
-                z.Open(zipName);
-                z.Entries.ExtractFolder(appPath);
-                z.Close();
+                C1ZipFile zip = new C1ZipFile();
+                zip.Open(zipName);
+                zip.Entries.ExtractFolder(appPath);
+                zip.Close();
 
                 string dbname = webName + @"/App_Data/PritaDex.mdb";
                 if (ApplicationDeployment.IsNetworkDeployed)
@@ -66,7 +66,7 @@ namespace C1.Demo
             uselocal = Directory.Exists(_localpath) && _localport > 0;
             // The first ValidateUrl call checks whether a server is already up before starting
             // one.
-            testactive = uselocal;
+            checkActive = uselocal;
         }
 
         ~WebServer()
@@ -104,11 +104,11 @@ namespace C1.Demo
         {
             try
             {
-                string fx = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory();
-                string pg = Path.Combine(fx, "WebDev.WebServer.EXE");
+                string runtimeDir = System.Runtime.InteropServices.RuntimeEnvironment.GetRuntimeDirectory();
+                string program = Path.Combine(runtimeDir, "WebDev.WebServer.EXE");
                 string arg = string.Format("/port:{0} /path:\"{1}\" /vpath:\"{2}\"", _localport, _localpath, _virtualpath);
                 server = new Process();
-                server.StartInfo.FileName = pg;
+                server.StartInfo.FileName = program;
                 server.StartInfo.Arguments = arg;
                 server.StartInfo.CreateNoWindow = true;
                 server.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
@@ -129,8 +129,8 @@ namespace C1.Demo
         /// </summary>
         public string ValidateUrl(string url)
         {
-            if (testactive) {
-                testactive = false;
+            if (checkActive) {
+                checkActive = false;
                 if (!IsActive()) Start();
             }
             else if (uselocal && server != null && server.HasExited) {

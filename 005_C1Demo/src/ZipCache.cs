@@ -43,8 +43,7 @@ namespace C1.Demo
         string GetZipEntryName(string url)
         {
             UriBuilder ub = new UriBuilder(WebServer.Instance.ValidateUrl(url));
-            string n = ub.Path.Substring(1 + ub.Uri.Segments[1].Length);
-            return n;
+            return ub.Path.Substring(1 + ub.Uri.Segments[1].Length);
         }
 
         /// <summary>
@@ -73,10 +72,10 @@ namespace C1.Demo
             c1zip.Open(GetTempFileName(url));
             try
             {
-                string zeName = GetZipEntryName(url);
-                StreamReader srd = new StreamReader(c1zip.Entries[zeName].OpenReader());
-                string c = srd.ReadToEnd();
-                srd.Close();
+                string entryName = GetZipEntryName(url);
+                StreamReader reader = new StreamReader(c1zip.Entries[entryName].OpenReader());
+                string c = reader.ReadToEnd();
+                reader.Close();
                 return c;
             }
             finally { c1zip.Close(); }
@@ -89,10 +88,10 @@ namespace C1.Demo
             try
             {
                 // The code-behind entry name is the page entry name plus ".cs".
-                string zeName = GetZipEntryName(url) + ".cs";
-                StreamReader srd = new StreamReader(c1zip.Entries[zeName].OpenReader());
-                string c = srd.ReadToEnd();
-                srd.Close();
+                string entryName = GetZipEntryName(url) + ".cs";
+                StreamReader reader = new StreamReader(c1zip.Entries[entryName].OpenReader());
+                string c = reader.ReadToEnd();
+                reader.Close();
                 return c;
             }
             finally { c1zip.Close(); }
