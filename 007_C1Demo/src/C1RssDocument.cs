@@ -106,9 +106,9 @@ namespace C1.Demo
 				// A missing "image" table or an unloadable URL throws here, and the empty catch
 				// leaves img null so the channel falls back to a text title.
 				string imageUrl = items.Tables["image"].Rows[0]["url"].ToString();
-				PictureBox pb = new PictureBox();
-				pb.Load(imageUrl);
-				img = pb.Image;
+				PictureBox pictureBox = new PictureBox();
+				pictureBox.Load(imageUrl);
+				img = pictureBox.Image;
 			}
 			catch {}
 
@@ -120,12 +120,12 @@ namespace C1.Demo
 			OutlineNode node = Outlines[indexChannel];
 
 			// add items in this channel
-			System.Data.DataTable t = (System.Data.DataTable)items.Tables["item"] ?? new System.Data.DataTable();
-			foreach(System.Data.DataRow r in t.Rows)
+			System.Data.DataTable itemTable = items.Tables["item"] ?? new System.Data.DataTable();
+			foreach(System.Data.DataRow row in itemTable.Rows)
 			{
-				string title = r["title"].ToString();
-				string desc  = r["description"].ToString();
-				string link  = r["link"].ToString();
+				string title = row["title"].ToString();
+				string desc  = row["description"].ToString();
+				string link  = row["link"].ToString();
 
 				// add title to document, outlines and bookmarks
 				RenderObject render = CreateTitle(title);
@@ -164,46 +164,46 @@ namespace C1.Demo
 				area.Children.Add(title);
 			}
 
-			PageLayout pl = new PageLayout();
-			pl.PageFooter = CreatePageFooter(channel);
+			PageLayout layout = new PageLayout();
+			layout.PageFooter = CreatePageFooter(channel);
 			// Each channel starts on a new page whose layout carries a footer naming that channel,
 			// so footers change per feed while the header set in the constructor stays shared.
-			area.LayoutChangeBefore = new LayoutChangeNewPage(pl);
+			area.LayoutChangeBefore = new LayoutChangeNewPage(layout);
 
 			return area;
 		}
 
 		private RenderObject CreateTitle(string title)
 		{
-			RenderText rt = new RenderText(title);
-			rt.Style.Font = new Font("Trebuchet MS", 12f, FontStyle.Bold);
-			rt.Style.HyperlinkAttrs = new C1HyperlinkTextAttrs(Color.Transparent, Color.SteelBlue, false);
-			rt.Style.HoverHyperlinkAttrs = new C1HyperlinkTextAttrs(Color.Transparent, Color.Crimson, true);
-			rt.Style.VisitedHyperlinkAttrs = new C1HyperlinkTextAttrs(Color.Transparent, Color.Silver, false);
-			return rt;
+			RenderText text = new RenderText(title);
+			text.Style.Font = new Font("Trebuchet MS", 12f, FontStyle.Bold);
+			text.Style.HyperlinkAttrs = new C1HyperlinkTextAttrs(Color.Transparent, Color.SteelBlue, false);
+			text.Style.HoverHyperlinkAttrs = new C1HyperlinkTextAttrs(Color.Transparent, Color.Crimson, true);
+			text.Style.VisitedHyperlinkAttrs = new C1HyperlinkTextAttrs(Color.Transparent, Color.Silver, false);
+			return text;
 		}
 
 		private RenderObject CreateDescription(string desc)
 		{
-			RenderText rt = new RenderText(desc);
-			rt.Style.Font = new Font("Trebuchet MS", 10f);
-			rt.Style.Spacing.Left = "10pt";
-			rt.Style.Spacing.Bottom = "10pt";
-			return rt;
+			RenderText text = new RenderText(desc);
+			text.Style.Font = new Font("Trebuchet MS", 10f);
+			text.Style.Spacing.Left = "10pt";
+			text.Style.Spacing.Bottom = "10pt";
+			return text;
 		}
 
 
 		private RenderObject CreatePageHeader()
 		{
-			RenderTable rt = new RenderTable(1, 2);
-			TableCell cell00 = rt.Cells[0, 0];
-			TableCell cell01 = rt.Cells[0, 1];
+			RenderTable table = new RenderTable(1, 2);
+			TableCell cell00 = table.Cells[0, 0];
+			TableCell cell01 = table.Cells[0, 1];
 			FormatTableCell(cell00, "C1RssDocument",   AlignHorzEnum.Left,  AlignVertEnum.Top);
 			FormatTableCell(cell01, "ComponentOne Preview for WinForms", AlignHorzEnum.Right, AlignVertEnum.Top);
-			rt.Style.Borders.Bottom = new LineDef("1pt", Color.Crimson);
- 			((TableVector)rt.Rows[0]).Style.Padding.Bottom = "6pt";
+			table.Style.Borders.Bottom = new LineDef("1pt", Color.Crimson);
+ 			table.Rows[0].Style.Padding.Bottom = "6pt";
 			RenderArea area = new RenderArea();
-			area.Children.Add(rt);
+			area.Children.Add(table);
 			// The fixed height reserves the same header space on every page regardless of the
 			// table's own height.
 			area.Height = "0.5in";
@@ -212,15 +212,15 @@ namespace C1.Demo
 
 		private RenderObject CreatePageFooter(string channel)
 		{
-			RenderTable rt = new RenderTable(1, 2);
-			TableCell cell00 = rt.Cells[0, 0];
-			TableCell cell01 = rt.Cells[0, 1];
+			RenderTable table = new RenderTable(1, 2);
+			TableCell cell00 = table.Cells[0, 0];
+			TableCell cell01 = table.Cells[0, 1];
 			FormatTableCell(cell00, channel,                AlignHorzEnum.Left,  AlignVertEnum.Bottom);
 			// The bracketed tags are filled in by the preview engine when pages are rendered,
 			// giving for example "Page 3 of 12".
 			FormatTableCell(cell01, "Page [PageNo] of [PageCount]", AlignHorzEnum.Right, AlignVertEnum.Bottom);
-			rt.Style.Borders.Top = new LineDef("1pt", Color.Crimson);
-			return rt;
+			table.Style.Borders.Top = new LineDef("1pt", Color.Crimson);
+			return table;
 		}
 
 		private void FormatTableCell(TableCell cell, string text, AlignHorzEnum horz, AlignVertEnum vert)
