@@ -80,19 +80,19 @@ namespace C1.Demo {
 			object[] param = new object[0];
 
 			// Get designer
-			Type t = assembly.GetTypes()[0];
-			ConstructorInfo c = t.GetConstructor(paramTypes);
-			Form f = c.Invoke(param) as Form;
+			Type type = assembly.GetTypes()[0];
+			ConstructorInfo constructor = type.GetConstructor(paramTypes);
+			Form loaded = constructor.Invoke(param) as Form;
 
-			Form formR = host.RootComponent as Form;
-			// Controls are copied to an array first because removing them from f.Controls while
-			// enumerating it would change the collection under the loop.
-			Control[] controls = new Control[f.Controls.Count];
-			f.Controls.CopyTo(controls, 0);
+			Form root = host.RootComponent as Form;
+			// Controls are copied to an array first because removing them from loaded.Controls
+			// while enumerating it would change the collection under the loop.
+			Control[] controls = new Control[loaded.Controls.Count];
+			loaded.Controls.CopyTo(controls, 0);
 			foreach (Control ctrl in controls) {
-				f.Controls.Remove(ctrl);
-				formR.Controls.Add(ctrl);
-				AddToDesign(host, t, ctrl);
+				loaded.Controls.Remove(ctrl);
+				root.Controls.Add(ctrl);
+				AddToDesign(host, type, ctrl);
 			}
 		}
 
@@ -121,19 +121,19 @@ namespace C1.Demo {
 	}
 
 	public class C1DesignerLoader : CodeDomDesignerLoader {
-		private TypeResolutionService _trs;
+		private TypeResolutionService _typeResolutionService;
         private Microsoft.CSharp.CSharpCodeProvider _csCodeProvider = new Microsoft.CSharp.CSharpCodeProvider();
 
 		private CodeCompileUnit codeCompileUnit;
-		private C1CodeGenerator cg;
+		private C1CodeGenerator codeGenerator;
 		public C1DesignerLoader() : base() {
-			_trs = new TypeResolutionService();
+			_typeResolutionService = new TypeResolutionService();
 			// Both output paths are fixed next to the running program, so executable is never null
 			// here and the save dialog in Build is not shown while this path stays set.
 			executable = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "C1Designer.exe");
 			designer = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "C1Designer.dll");
 		}
-		protected override ITypeResolutionService TypeResolutionService { get { return _trs; } }
+		protected override ITypeResolutionService TypeResolutionService { get { return _typeResolutionService; } }
 		protected override CodeDomProvider CodeDomProvider { get { return _csCodeProvider; } }
 
 		private string executable;
@@ -152,8 +152,8 @@ namespace C1.Demo {
 			IDesignerHost host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
 			host.RootComponent.Site.Name = "C1Designer";
 
-			cg = new C1CodeGenerator();
-			cu = cg.GetCodeCompileUnit(host);
+			codeGenerator = new C1CodeGenerator();
+			cu = codeGenerator.GetCodeCompileUnit(host);
 
 			// Every assembly this program references is added so the unit can compile against the
 			// same libraries.
@@ -204,9 +204,9 @@ namespace C1.Demo {
 			base.OnEndLoad(successful, errors);
 
 			if (errors != null) {
-				IEnumerator ie = errors.GetEnumerator();
-				while (ie.MoveNext()) {
-					Trace.WriteLine(ie.Current.ToString());
+				IEnumerator error = errors.GetEnumerator();
+				while (error.MoveNext()) {
+					Trace.WriteLine(error.Current.ToString());
 				}
 			}
 
@@ -239,15 +239,15 @@ namespace C1.Demo {
 
 			if (context == "C#") {
 				StringWriter sw = new StringWriter();
-                Microsoft.CSharp.CSharpCodeProvider cscp = new Microsoft.CSharp.CSharpCodeProvider();
-				cscp.GenerateCodeFromCompileUnit(codeCompileUnit, sw, o);
+                Microsoft.CSharp.CSharpCodeProvider provider = new Microsoft.CSharp.CSharpCodeProvider();
+				provider.GenerateCodeFromCompileUnit(codeCompileUnit, sw, o);
 				string code = sw.ToString();
 				sw.Close();
 				return code;
 			} else if (context == "VB") {
 				StringWriter sw = new StringWriter();
-				Microsoft.VisualBasic.VBCodeProvider vbcp = new Microsoft.VisualBasic.VBCodeProvider();
-				vbcp.GenerateCodeFromCompileUnit(codeCompileUnit, sw, o);
+				Microsoft.VisualBasic.VBCodeProvider provider = new Microsoft.VisualBasic.VBCodeProvider();
+				provider.GenerateCodeFromCompileUnit(codeCompileUnit, sw, o);
 				string code = sw.ToString();
 				sw.Close();
 				return code;
@@ -316,8 +316,8 @@ namespace C1.Demo {
 					sw.Close();
 				}
 				string resourceFile = null;
-				ResourceServiceProvider rp = (ResourceServiceProvider)GetService(typeof(IResourceService));
-				byte[] resources = rp.Resources;
+				ResourceServiceProvider resourceService = (ResourceServiceProvider)GetService(typeof(IResourceService));
+				byte[] resources = resourceService.Resources;
 				
 				if (resources != null) {
 					string xmlFile = Path.ChangeExtension(executable, ".resx");
@@ -329,13 +329,10 @@ namespace C1.Demo {
 					// The .resources file is named after MainClass so the compiled form can find
 					// its manifest resources under that name.
 					resourceFile = Path.Combine(Path.GetDirectoryName(executable), cp.MainClass + ".resources");
-					ResXResourceReader rxsr = new ResXResourceReader(xmlFile);
-					IResourceWriter rw = new ResourceWriter(resourceFile);
-					// The enumerator result is not used; the foreach below enumerates the reader
-					// again.
-					rxsr.GetEnumerator();
-					foreach (System.Collections.DictionaryEntry de in rxsr) {
-						rw.AddResource(de.Key.ToString(), de.Value);
+					ResXResourceReader reader = new ResXResourceReader(xmlFile);
+					IResourceWriter writer = new ResourceWriter(resourceFile);
+					foreach (System.Collections.DictionaryEntry de in reader) {
+						writer.AddResource(de.Key.ToString(), de.Value);
 					}
 
 					String connectionString = C1DemoForm.GetConnectionString();
@@ -346,18 +343,17 @@ namespace C1.Demo {
 						string dataDirectory = System.Deployment.Application.ApplicationDeployment.CurrentDeployment.DataDirectory;
 						connectionString = connectionString.Replace("|DataDirectory|",  dataDirectory);
 					}
-					rxsr.Close();
+					reader.Close();
 					// The connection string is stored as a resource, so it is only embedded when
 					// the designer has resources.
-					rw.AddResource("C1DesignerConnectionString", connectionString);
-					rw.Close();
+					writer.AddResource("C1DesignerConnectionString", connectionString);
+					writer.Close();
 					cp.EmbeddedResources.Add(resourceFile);
 				}
 
-				CSharpCodeProvider csCodeProvider = new CSharpCodeProvider();
-				CodeDomProvider cscp = (CodeDomProvider)csCodeProvider;
+				CodeDomProvider csCodeProvider = new CSharpCodeProvider();
 
-				CompilerResults results = cscp.CompileAssemblyFromDom(cp, new CodeCompileUnit[1] { codeCompileUnit });
+				CompilerResults results = csCodeProvider.CompileAssemblyFromDom(cp, new CodeCompileUnit[1] { codeCompileUnit });
 				
 				// The temporary .resources file is removed whether or not the compile succeeded;
 				// the .cs and .resx files stay.
@@ -392,20 +388,19 @@ namespace C1.Demo {
 			string[] source = new string[1] { path };
 
 			string resx = Path.ChangeExtension(path, ".resx");
-			string rt = Path.Combine(Path.GetDirectoryName(designer), cp.MainClass + ".resources");
-			ResXResourceReader rxsr = new ResXResourceReader(resx);
-			IResourceWriter rw = new ResourceWriter(rt);
+			string resourceFile = Path.Combine(Path.GetDirectoryName(designer), cp.MainClass + ".resources");
+			ResXResourceReader reader = new ResXResourceReader(resx);
+			IResourceWriter writer = new ResourceWriter(resourceFile);
 			// Build writes the .resx only when the design has resources.
 			if (File.Exists(resx)) {
-			rxsr.GetEnumerator();
-			foreach (System.Collections.DictionaryEntry de in rxsr) {
-				rw.AddResource(de.Key.ToString(), de.Value);
+			foreach (System.Collections.DictionaryEntry de in reader) {
+				writer.AddResource(de.Key.ToString(), de.Value);
 			}
 			}
-			rxsr.Close();
-			rw.Close();
+			reader.Close();
+			writer.Close();
 			
-			cp.EmbeddedResources.Add(rt);
+			cp.EmbeddedResources.Add(resourceFile);
 			// Every assembly already loaded in this domain is referenced so the saved form's types
 			// resolve.
 			foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies()) {
@@ -416,9 +411,8 @@ namespace C1.Demo {
 			cp.ReferencedAssemblies.Add("System.Drawing.dll");
 			cp.ReferencedAssemblies.Add("System.Windows.Forms.dll");
 
-			CSharpCodeProvider csCodeProvider = new CSharpCodeProvider();
-			CodeDomProvider cscp = (CodeDomProvider)csCodeProvider;
-			CompilerResults results = cscp.CompileAssemblyFromFile(cp, source);
+			CodeDomProvider csCodeProvider = new CSharpCodeProvider();
+			CompilerResults results = csCodeProvider.CompileAssemblyFromFile(cp, source);
 			if (results.Errors.HasErrors) {
 				string message = "";
 				foreach (CompilerError ce in results.Errors) {
@@ -455,7 +449,7 @@ namespace C1.Demo {
 	/// Form_Load and InitializeComponent members are kept in UserData so Write can find them again.
 	/// </summary>
 	class C1CodeGenerator {
-		CodeTypeDeclaration myDesignerClass = new CodeTypeDeclaration();
+		CodeTypeDeclaration designerClass = new CodeTypeDeclaration();
 		CodeMemberMethod initializeComponent = new CodeMemberMethod();
 		CodeMemberMethod formLoad = new CodeMemberMethod();
 		CodeCompileUnit codeCompileUnit;
@@ -474,7 +468,7 @@ namespace C1.Demo {
 			Hashtable vars = new Hashtable(rootHost.Container.Components.Count);
 
 			ns = new CodeNamespace("C1.Demo.Runtime");
-			myDesignerClass = new CodeTypeDeclaration();
+			designerClass = new CodeTypeDeclaration();
 			initializeComponent = new CodeMemberMethod();
 
 			CodeCompileUnit cu = new CodeCompileUnit();
@@ -484,26 +478,25 @@ namespace C1.Demo {
 			ns.Imports.Add(new CodeNamespaceImport("System.Windows.Forms"));
 			cu.Namespaces.Add(ns);
 
-			myDesignerClass = new CodeTypeDeclaration(root.Site.Name);
-			myDesignerClass.BaseTypes.Add(typeof(System.Windows.Forms.Form).FullName);
-			ns.Types.Add(myDesignerClass);
+			designerClass = new CodeTypeDeclaration(root.Site.Name);
+			designerClass.BaseTypes.Add(typeof(System.Windows.Forms.Form).FullName);
+			ns.Types.Add(designerClass);
 
 			CodeConstructor ctor = new CodeConstructor();
 			ctor.Attributes = MemberAttributes.Public;
 
-			CodePropertyReferenceExpression p1 = new CodePropertyReferenceExpression(new CodeThisReferenceExpression(), "Font");
+			CodePropertyReferenceExpression font = new CodePropertyReferenceExpression(new CodeThisReferenceExpression(), "Font");
 			// Every generated form is given Tahoma 8.25 before InitializeComponent runs.
 			CodeExpression[] arg = { new CodePrimitiveExpression("Tahoma"), new CodePrimitiveExpression(8.25f) };
-			Type t = typeof(Font);
-			CodeExpression value = new CodeObjectCreateExpression(t, arg);
-			CodeAssignStatement assign = new CodeAssignStatement(p1, value);
-			CodeDelegateCreateExpression h = new CodeDelegateCreateExpression(new CodeTypeReference("System.EventHandler"), new CodeThisReferenceExpression(), "Form_Load");
-			CodeAttachEventStatement ae = new CodeAttachEventStatement(new CodeThisReferenceExpression(), "Load", h);
+			CodeExpression value = new CodeObjectCreateExpression(typeof(Font), arg);
+			CodeAssignStatement assign = new CodeAssignStatement(font, value);
+			CodeDelegateCreateExpression handler = new CodeDelegateCreateExpression(new CodeTypeReference("System.EventHandler"), new CodeThisReferenceExpression(), "Form_Load");
+			CodeAttachEventStatement attach = new CodeAttachEventStatement(new CodeThisReferenceExpression(), "Load", handler);
 
 			ctor.Statements.Add(assign);
-			ctor.Statements.Add(ae);
+			ctor.Statements.Add(attach);
 			ctor.Statements.Add(new CodeMethodInvokeExpression(new CodeMethodReferenceExpression(new CodeThisReferenceExpression(), "InitializeComponent")));
-			myDesignerClass.Members.Add(ctor);
+			designerClass.Members.Add(ctor);
 
 			CodeEntryPointMethod entryMethod;
 			entryMethod = new CodeEntryPointMethod();
@@ -516,25 +509,25 @@ namespace C1.Demo {
 			// Main runs a new instance of the class named after the root site, so the class name
 			// and the root site name must match.
 			entryMethod.Statements.Add(new CodeMethodInvokeExpression(new CodeMethodReferenceExpression(new CodeTypeReferenceExpression(typeof(Application)), "Run"), new CodeExpression[] { new CodeObjectCreateExpression(new CodeTypeReference(root.Site.Name)) }));
-			myDesignerClass.Members.Add(entryMethod);
+			designerClass.Members.Add(entryMethod);
 
 			formLoad.Name = "Form_Load";
 			formLoad.Attributes = MemberAttributes.Private;
 			formLoad.ReturnType = new CodeTypeReference(typeof(void));
-			CodeParameterDeclarationExpressionCollection p = new CodeParameterDeclarationExpressionCollection();
-			p.Add(new CodeParameterDeclarationExpression(typeof(object), "sender"));
-			p.Add(new CodeParameterDeclarationExpression("EventArgs", "e"));
-			formLoad.Parameters.AddRange(p);
+			CodeParameterDeclarationExpressionCollection parameters = new CodeParameterDeclarationExpressionCollection();
+			parameters.Add(new CodeParameterDeclarationExpression(typeof(object), "sender"));
+			parameters.Add(new CodeParameterDeclarationExpression("EventArgs", "e"));
+			formLoad.Parameters.AddRange(parameters);
 			formLoad.Statements.Add(new CodeCommentStatement("C1Designer generated code"));
-			myDesignerClass.Members.Add(formLoad);
+			designerClass.Members.Add(formLoad);
 
 			initializeComponent.Name = "InitializeComponent";
 			initializeComponent.Attributes = MemberAttributes.Private;
 			initializeComponent.ReturnType = new CodeTypeReference(typeof(void));
-			myDesignerClass.Members.Add(initializeComponent);
+			designerClass.Members.Add(initializeComponent);
 
 			codeCompileUnit = cu;
-			codeCompileUnit.UserData.Add("Class", myDesignerClass);
+			codeCompileUnit.UserData.Add("Class", designerClass);
 			codeCompileUnit.UserData.Add("Form_Load", formLoad);
 			codeCompileUnit.UserData.Add("InitializeComponent", initializeComponent);
 			return codeCompileUnit;
@@ -558,13 +551,13 @@ namespace C1.Demo {
             if (initComponentsMethod != null) {
                 foreach (CodeStatement statement in initComponentsMethod.Statements) {
                     if (statement is CodeAssignStatement) {
-                        CodeAssignStatement ca = statement as CodeAssignStatement;
-                        if (ca != null) {
-                            CodeFieldReferenceExpression fre = ca.Left as CodeFieldReferenceExpression;
-                            CodeObjectCreateExpression oce = ca.Right as CodeObjectCreateExpression;
-                            if ((fre != null) && (oce != null)) {
-                                if (variables.ContainsKey(fre.FieldName)) {
-                                    string s = oce.CreateType.BaseType;
+                        CodeAssignStatement assignment = statement as CodeAssignStatement;
+                        if (assignment != null) {
+                            CodeFieldReferenceExpression field = assignment.Left as CodeFieldReferenceExpression;
+                            CodeObjectCreateExpression creation = assignment.Right as CodeObjectCreateExpression;
+                            if ((field != null) && (creation != null)) {
+                                if (variables.ContainsKey(field.FieldName)) {
+                                    string s = creation.CreateType.BaseType;
                                 }
                             }
                         }
@@ -576,12 +569,12 @@ namespace C1.Demo {
 				formLoadMethod.Statements.Add(new CodeCommentStatement("C1Designer generated code"));
 			}
 
-			Form tRoot = host.RootComponent as Form;
-			if (tRoot == null) {
+			Form root = host.RootComponent as Form;
+			if (root == null) {
 				return;
 			}
 
-			CodeStatementCollection c = new CodeStatementCollection();
+			CodeStatementCollection statements = new CodeStatementCollection();
 
 			string preview = null;
 			string printDocument = null;
@@ -590,24 +583,24 @@ namespace C1.Demo {
 			CodeFieldReferenceExpression lhsExp;
 			CodeFieldReferenceExpression rhsExp;
 			// Only the last report and last print document found are kept when several exist.
-			foreach (IComponent c0 in tRoot.Container.Components) {
-				if (c0 is BindingSource) {
-					lhsExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), c0.Site.Name);
-					c.Add(new CodeMethodInvokeExpression(lhsExp, "ResetBindings", new CodePrimitiveExpression(false)));
-				} else if (c0 is C1.C1Report.C1Report) {
-					report = c0.Site.Name;
-				} else if (c0 is C1PrintDocument) {
-					printDocument = c0.Site.Name;
-					rhsExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), c0.Site.Name);
-					c.Add( new CodeMethodInvokeExpression(rhsExp, "Generate"));
+			foreach (IComponent component in root.Container.Components) {
+				if (component is BindingSource) {
+					lhsExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), component.Site.Name);
+					statements.Add(new CodeMethodInvokeExpression(lhsExp, "ResetBindings", new CodePrimitiveExpression(false)));
+				} else if (component is C1.C1Report.C1Report) {
+					report = component.Site.Name;
+				} else if (component is C1PrintDocument) {
+					printDocument = component.Site.Name;
+					rhsExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), component.Site.Name);
+					statements.Add( new CodeMethodInvokeExpression(rhsExp, "Generate"));
 				}
 			}
 
 			// Only direct children of the form are searched for a preview control, not nested
 			// ones.
-			foreach (Control c1 in tRoot.Controls) {
-				if (c1 is C1.Win.C1Preview.C1PrintPreviewControl) {
-					preview = c1.Name;
+			foreach (Control control in root.Controls) {
+				if (control is C1.Win.C1Preview.C1PrintPreviewControl) {
+					preview = control.Name;
 				}
 			}
 
@@ -615,18 +608,18 @@ namespace C1.Demo {
 			if ((report != null) && (preview != null)) {
 				CodeFieldReferenceExpression rhsReportExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), report);
 				CodeFieldReferenceExpression lhsPreviewExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), preview);
-				CodePropertyReferenceExpression rhsReferenceExp = new CodePropertyReferenceExpression(rhsReportExp, "Document");
-				CodePropertyReferenceExpression lhsReportExp = new CodePropertyReferenceExpression(lhsPreviewExp, "Document");
-				c.Add(new CodeAssignStatement(lhsReportExp, rhsReferenceExp));
+				CodePropertyReferenceExpression rhsDocumentExp = new CodePropertyReferenceExpression(rhsReportExp, "Document");
+				CodePropertyReferenceExpression lhsDocumentExp = new CodePropertyReferenceExpression(lhsPreviewExp, "Document");
+				statements.Add(new CodeAssignStatement(lhsDocumentExp, rhsDocumentExp));
             } else if ((printDocument != null) && (preview != null)) {
 				CodeFieldReferenceExpression rhsPDExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), printDocument);
 				CodeFieldReferenceExpression lhsPreviewExp = new CodeFieldReferenceExpression(new CodeThisReferenceExpression(), preview);
-				CodePropertyReferenceExpression lhsPDExp = new CodePropertyReferenceExpression(lhsPreviewExp, "Document");
-				c.Add(new CodeAssignStatement(lhsPDExp, rhsPDExp));
+				CodePropertyReferenceExpression lhsDocumentExp = new CodePropertyReferenceExpression(lhsPreviewExp, "Document");
+				statements.Add(new CodeAssignStatement(lhsDocumentExp, rhsPDExp));
 			}
-			if (c.Count > 0) {
+			if (statements.Count > 0) {
 				if (formLoadMethod != null) 
-					formLoadMethod.Statements.AddRange(c);
+					formLoadMethod.Statements.AddRange(statements);
 			}
 		}
 	}

@@ -4,10 +4,10 @@ using System.Windows.Forms.Design;
 
 namespace C1.Demo {
 	public class OptionServiceProvider : System.IServiceProvider {
-		private DesignerOptionService dos = new OptionService();
+		private DesignerOptionService optionService = new OptionService();
 		public object GetService(Type serviceType) {
 			if (serviceType == typeof(DesignerOptionService)) {
-				return dos;
+				return optionService;
 			}
 			return null;
 		}
