@@ -26,7 +26,7 @@ namespace SampleExplorer
         }
 
         /// <summary>
-        /// Frees unmanaged memory used - be calling this class using 'Dispose'
+        /// Frees unmanaged memory used - by calling this class using 'Dispose'
         /// </summary>
         /// <param name="disposing">Indicates 'Dispose' method has been called</param>
         private void Dispose (bool disposing)
@@ -60,7 +60,7 @@ namespace SampleExplorer
         }
                 
         /// <summary>
-        /// Pulbic 'Dispose' method - this frees unmanaged memory by calling 'Dispose(true)'
+        /// Public 'Dispose' method - this frees unmanaged memory by calling 'Dispose(true)'
         /// </summary>		
         public void Dispose()
         {
@@ -75,22 +75,22 @@ namespace SampleExplorer
             // we must create a new application domain,
             // set the application name,
             // and set to not copy files - it locks them on Windows
-            AppDomainSetup ads         = new AppDomainSetup();
-            ads.ApplicationName        = "AssemblyInfoFetch";
+            AppDomainSetup setup         = new AppDomainSetup();
+            setup.ApplicationName        = "AssemblyInfoFetch";
             // This setting is a string, not a bool. "false" turns shadow copying off.
-            ads.ShadowCopyFiles        = "false";
+            setup.ShadowCopyFiles        = "false";
 
             try
             {
                 // get the path to this executing DLL
                 string fullPath = Assembly.GetExecutingAssembly().Location;
                 // create a new app domain
-                appDomain = AppDomain.CreateDomain("AssemblyInfoFetchAppDomain", null, ads);
+                appDomain = AppDomain.CreateDomain("AssemblyInfoFetchAppDomain", null, setup);
                 // create a proxy to the information fetch class
-                string nameSpace = this.GetType().Namespace+".AssemblyInfoFetch";
+                string typeName = this.GetType().Namespace+".AssemblyInfoFetch";
                 // The returned object is a proxy. Its methods run in the new domain, so inspected
                 // assemblies are never loaded into the caller's domain.
-                processor              = ( AssemblyInfoFetch ) appDomain.CreateInstanceFromAndUnwrap(fullPath, nameSpace);
+                processor              = ( AssemblyInfoFetch ) appDomain.CreateInstanceFromAndUnwrap(fullPath, typeName);
                 initialized            = true;
             }
             catch ( Exception )
@@ -103,9 +103,9 @@ namespace SampleExplorer
         }
 
         /// <summary>
-        /// Obtains a string listing of the referened assemblies for an assembly
+        /// Obtains a string listing of the referenced assemblies for an assembly
         /// </summary>
-        /// <param name="assemblyPath">The path to the assemlby</param>
+        /// <param name="assemblyPath">The path to the assembly</param>
         /// <param name="filter">Filter on assembly names</param>
         /// <param name="fullName">true, if the full names are wanted</param>
         /// <returns>A non-null string on success</returns>

@@ -249,8 +249,7 @@ namespace SampleExplorer
                     string[] filters = ( filter == null || filter.Length <= 0 ) ? null : filter.Split('|');
                     foreach ( CustomAttributeData cattr in attrs )
                     {
-                        ConstructorInfo ciAttr = cattr.Constructor;
-                        string cAttrName       = ciAttr.ReflectedType.FullName;
+                        string attributeName   = cattr.Constructor.ReflectedType.FullName;
                         if ( filters != null )
                         {
                             bool match = false;
@@ -259,7 +258,7 @@ namespace SampleExplorer
                                 // Unlike the reference-name filter, this prefix match is
                                 // case-sensitive and compares full type names, for example
                                 // "System.Reflection".
-                                if ( cAttrName.StartsWith(f) )
+                                if ( attributeName.StartsWith(f) )
                                 {
                                     match = true;
                                     break;
@@ -267,16 +266,16 @@ namespace SampleExplorer
                             }
                             if ( ! match ) continue ;
                         }
-                        IList<CustomAttributeTypedArgument> cConstrs = cattr.ConstructorArguments;
-                        IList<CustomAttributeNamedArgument>  cNamed  = cattr.NamedArguments;
+                        IList<CustomAttributeTypedArgument> constructorArgs = cattr.ConstructorArguments;
+                        IList<CustomAttributeNamedArgument>  namedArgs  = cattr.NamedArguments;
                         // Slot 0 holds the attribute type, then each constructor argument in
                         // order, then each named argument as "Member=value". For example,
                         // [AssemblyTitle("X")] gives {"System.Reflection.AssemblyTitleAttribute",
                         // "X"}.
-                        string[] s = new string[1+cConstrs.Count+cNamed.Count];
-                        s[0]       = cAttrName;
+                        string[] s = new string[1+constructorArgs.Count+namedArgs.Count];
+                        s[0]       = attributeName;
                         int idx    = 1;
-                        foreach ( CustomAttributeTypedArgument c in cConstrs )
+                        foreach ( CustomAttributeTypedArgument c in constructorArgs )
                         {
                             // Non-string values are stored through ToString. String values are
                             // stored as they are, so a null argument leaves a null slot.
@@ -284,12 +283,12 @@ namespace SampleExplorer
                             else s[idx] = c.Value as string;
                             ++idx;
                         }
-                        foreach ( CustomAttributeNamedArgument n in cNamed )
+                        foreach ( CustomAttributeNamedArgument n in namedArgs )
                         {
-                            string nName = n.MemberInfo.Name+"=";
-                            if ( n.TypedValue.ArgumentType != typeof(string) && n.TypedValue.Value != null ) nName += n.TypedValue.Value.ToString();
-                            else nName += n.TypedValue.Value as string;
-                            s[idx] = nName; ++idx;
+                            string namedValue = n.MemberInfo.Name+"=";
+                            if ( n.TypedValue.ArgumentType != typeof(string) && n.TypedValue.Value != null ) namedValue += n.TypedValue.Value.ToString();
+                            else namedValue += n.TypedValue.Value as string;
+                            s[idx] = namedValue; ++idx;
                         }
                         values.Add(s);
                     }

@@ -128,16 +128,16 @@ namespace SampleExplorer
                 // returns an empty string; an empty name returns null.
                 if (pathTable.Count > 0)
                 {
-                    Asmdata test1 = null;
+                    Asmdata best = null;
                     System.Collections.IEnumerator ie = pathTable.Values.GetEnumerator();
                     while (ie.MoveNext())
                     {
-                        Asmdata test2 = (Asmdata)ie.Current;
-                        if ((test1 == null) || test2.IsGreater(test1))
-                            test1 = test2;
+                        Asmdata candidate = (Asmdata)ie.Current;
+                        if ((best == null) || candidate.IsGreater(best))
+                            best = candidate;
                     }
-                    if (test1 != null)
-                        outStr = test1.Path;
+                    if (best != null)
+                        outStr = best.Path;
                 }
 
                 return outStr;

@@ -192,15 +192,15 @@ namespace SampleExplorer
                         if ((refAsms != null) && (refAsms.Length > 0))
                         {
                             string[] refAsmlist = refAsms.Split(';');
-                            string[] cfList = new string[refAsmlist.Length];
+                            string[] referenceNames = new string[refAsmlist.Length];
 
                             // References stays null until an assembly is examined; an empty array
                             // marks one with no references, so it is never asked again.
-                            c1asm.References = cfList;
+                            c1asm.References = referenceNames;
                             for (int i = 0; i < refAsmlist.Length; i++)
                             {
                                 string name = refAsmlist[i].ToUpper();
-                                cfList[i] = name;
+                                referenceNames[i] = name;
                                 if (!localAssemblyList.ContainsKey(name))
                                 {
                                     // A new entry is visited in the next pass.
@@ -209,10 +209,10 @@ namespace SampleExplorer
                                         localAssemblyList[name] = globalAssemblyList[name];
                                     else
                                     {
-                                        c1AssemblyInfo c1nfo = new C1AssemblyList.c1AssemblyInfo(refAsmlist[i]);
-                                        c1nfo.Path = GetAssemblyPath(c1nfo.Name, vsRev);
-                                        localAssemblyList.Add(name, c1nfo);
-                                        globalAssemblyList.Add(name, c1nfo);
+                                        c1AssemblyInfo c1info = new C1AssemblyList.c1AssemblyInfo(refAsmlist[i]);
+                                        c1info.Path = GetAssemblyPath(c1info.Name, vsRev);
+                                        localAssemblyList.Add(name, c1info);
+                                        globalAssemblyList.Add(name, c1info);
                                     }
                                 }
                             }

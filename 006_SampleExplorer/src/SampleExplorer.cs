@@ -29,8 +29,8 @@ namespace SampleExplorer
             this.Text = "";
 
             // Set the initial size based on available screen area.
-            Rectangle rcBnds = System.Windows.Forms.Screen.GetBounds(this);
-            if (rcBnds.Width < 1024 || rcBnds.Height < 768)
+            Rectangle bounds = System.Windows.Forms.Screen.GetBounds(this);
+            if (bounds.Width < 1024 || bounds.Height < 768)
             {
                 this.WindowState = FormWindowState.Maximized;
             }
@@ -146,23 +146,23 @@ namespace SampleExplorer
             {
                 FileInfo fi = new System.IO.FileInfo(fpath);
                 DirectoryInfo di = fi.Directory;
-                System.IO.FileInfo[] subfis = di.GetFiles("*.*proj", System.IO.SearchOption.TopDirectoryOnly);
-                if (subfis == null || subfis.Length == 0)
+                System.IO.FileInfo[] files = di.GetFiles("*.*proj", System.IO.SearchOption.TopDirectoryOnly);
+                if (files == null || files.Length == 0)
                 {
-                    subfis = di.GetFiles("*.aspx", System.IO.SearchOption.AllDirectories);
-                    if (subfis != null && subfis.Length > 0)
+                    files = di.GetFiles("*.aspx", System.IO.SearchOption.AllDirectories);
+                    if (files != null && files.Length > 0)
                     {
-                        C1AssemblyList _asmlist = new C1AssemblyList();
+                        C1AssemblyList asmList = new C1AssemblyList();
                         // Assembly names come from page directives, licenses.licx and web.config;
                         // the resolved files are then copied into the site's Bin folder before the
                         // IDE opens it.
-                        _asmlist.LoadAspx(subfis);
-                        _asmlist.LoadLicx(fi.DirectoryName + "\\licenses.licx");
-                        _asmlist.LoadWebConfig(fi.DirectoryName + "\\web.config");
-                        if (_asmlist.Count > 0)
+                        asmList.LoadAspx(files);
+                        asmList.LoadLicx(fi.DirectoryName + "\\licenses.licx");
+                        asmList.LoadWebConfig(fi.DirectoryName + "\\web.config");
+                        if (asmList.Count > 0)
                         {
-                            _asmlist.GetSources(vsRev);
-                            _asmlist.SaveToBin(fi.DirectoryName + "\\Bin");
+                            asmList.GetSources(vsRev);
+                            asmList.SaveToBin(fi.DirectoryName + "\\Bin");
                         }
                     }
                 }
@@ -367,50 +367,50 @@ namespace SampleExplorer
                     layoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 200.0f));
                 }
 
-                int prow = layoutPanel.RowCount - 1;
+                int row = layoutPanel.RowCount - 1;
                 // The scroll range covers every 200-pixel row and its single-pixel cell borders.
-                layoutPanel.AutoScrollMinSize = new Size(0, (prow + 1) * 201 + 1);
-                Panel p = new Panel();
-                p.Dock = DockStyle.Fill;
-                p.Visible = true;
-                layoutPanel.Controls.Add(p, 0, prow);
+                layoutPanel.AutoScrollMinSize = new Size(0, (row + 1) * 201 + 1);
+                Panel panel = new Panel();
+                panel.Dock = DockStyle.Fill;
+                panel.Visible = true;
+                layoutPanel.Controls.Add(panel, 0, row);
 
-                Label l = new Label();
+                Label label = new Label();
                 // Every control name starts with the row index, so the list can later find
                 // "<row>readme" and scroll it into view.
-                l.Name = prow.ToString() + "samp";
-                l.Font = sampleNameFont;
-                l.TextAlign = ContentAlignment.BottomLeft;
-                l.Height = (int)(5 * sampleNameFont.GetHeight());
-                l.Location = new Point(4, 50 - (int)(2 * sampleNameFont.GetHeight()));
-                l.Width = 200;
-                l.Text = entry.ProjName;
-                p.Controls.Add(l);
-                l.Dock = DockStyle.Top;
+                label.Name = row.ToString() + "samp";
+                label.Font = sampleNameFont;
+                label.TextAlign = ContentAlignment.BottomLeft;
+                label.Height = (int)(5 * sampleNameFont.GetHeight());
+                label.Location = new Point(4, 50 - (int)(2 * sampleNameFont.GetHeight()));
+                label.Width = 200;
+                label.Text = entry.ProjName;
+                panel.Controls.Add(label);
+                label.Dock = DockStyle.Top;
 
-                ListLine ll = new ListLine(entry.ProjName);
+                ListLine listLine = new ListLine(entry.ProjName);
 
-                l = new Label();
-                l.Name = prow.ToString() + "lang";
-                l.TextAlign = ContentAlignment.MiddleLeft;
-                l.Width = 60;
-                l.Location = new System.Drawing.Point(8, 75);
+                label = new Label();
+                label.Name = row.ToString() + "lang";
+                label.TextAlign = ContentAlignment.MiddleLeft;
+                label.Width = 60;
+                label.Location = new System.Drawing.Point(8, 75);
                 if (isCSharp(entry.ProjFile))
                 {
-                    l.Text = "C#";
-                    ll.csrow = prow;
+                    label.Text = "C#";
+                    listLine.csrow = row;
                 }
                 else
                     if (isVB(entry.ProjFile))
                     {
-                        l.Text = "VB";
-                        ll.vbrow = prow;
+                        label.Text = "VB";
+                        listLine.vbrow = row;
                     }
-                l.Visible = true;
-                p.Controls.Add(l);
+                label.Visible = true;
+                panel.Controls.Add(label);
 
                 LinkLabel link = new LinkLabel();
-                link.Name = prow.ToString() + "link";
+                link.Name = row.ToString() + "link";
                 link.Location = new Point(8, 100);
                 link.Width = 60;
                 link.Text = "Launch";
@@ -418,72 +418,72 @@ namespace SampleExplorer
                 link.Links.Add(0, link.Text.Length, entry.ProjFile);
                 link.Visible = true;
                 link.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkClicked);
-                p.Controls.Add(link);
+                panel.Controls.Add(link);
 
-                TextBox b = new TextBox();
-                b.Name = prow.ToString() + "readme";
-                b.Dock = DockStyle.Fill;
-                b.Text = entry.ReadmeText;
-                b.TextAlign = HorizontalAlignment.Left;
-                b.Multiline = true;
-                b.ReadOnly = true;
-                b.ScrollBars = ScrollBars.Vertical;
-                b.BackColor = layoutPanel.BackColor;
-                b.BorderStyle = BorderStyle.None;
-                b.Visible = true;
-                layoutPanel.Controls.Add(b, 1, prow);
+                TextBox readmeBox = new TextBox();
+                readmeBox.Name = row.ToString() + "readme";
+                readmeBox.Dock = DockStyle.Fill;
+                readmeBox.Text = entry.ReadmeText;
+                readmeBox.TextAlign = HorizontalAlignment.Left;
+                readmeBox.Multiline = true;
+                readmeBox.ReadOnly = true;
+                readmeBox.ScrollBars = ScrollBars.Vertical;
+                readmeBox.BackColor = layoutPanel.BackColor;
+                readmeBox.BorderStyle = BorderStyle.None;
+                readmeBox.Visible = true;
+                layoutPanel.Controls.Add(readmeBox, 1, row);
 
                 if (entry.ScreenShot == null)
                 {
-                    l = new Label();
-                    l.Name = prow.ToString() + "picboxalt";
-                    l.Dock = DockStyle.Fill;
-                    l.Text = "-- no image available --";
-                    l.TextAlign = ContentAlignment.MiddleCenter;
-                    l.Visible = true;
-                    layoutPanel.Controls.Add(l, 2, prow);
+                    label = new Label();
+                    label.Name = row.ToString() + "picboxalt";
+                    label.Dock = DockStyle.Fill;
+                    label.Text = "-- no image available --";
+                    label.TextAlign = ContentAlignment.MiddleCenter;
+                    label.Visible = true;
+                    layoutPanel.Controls.Add(label, 2, row);
                 }
                 else
                 {
-                    PictureBox pb = new PictureBox();
-                    pb.Name = prow.ToString() + "picbox";
-                    pb.Dock = DockStyle.Fill;
-                    pb.Image = entry.ScreenShot;
-                    pb.Visible = true;
-                    pb.SizeMode = PictureBoxSizeMode.Zoom;
-                    layoutPanel.Controls.Add(pb, 2, prow);
+                    PictureBox pictureBox = new PictureBox();
+                    pictureBox.Name = row.ToString() + "picbox";
+                    pictureBox.Dock = DockStyle.Fill;
+                    pictureBox.Image = entry.ScreenShot;
+                    pictureBox.Visible = true;
+                    pictureBox.SizeMode = PictureBoxSizeMode.Zoom;
+                    layoutPanel.Controls.Add(pictureBox, 2, row);
                 }
 
                 // A line already listed under the same name, such as "Name (CS)".
-                int flstind = -1;
-                for (int i = 0; i < listSamples.Items.Count && flstind < 0; i++)
-                    if (((ListLine)listSamples.Items[i]).text == ll.text) flstind = i;
-                if (flstind >= 0)
+                int foundIndex = -1;
+                for (int i = 0; i < listSamples.Items.Count && foundIndex < 0; i++)
+                    if (((ListLine)listSamples.Items[i]).text == listLine.text) foundIndex = i;
+                if (foundIndex >= 0)
                 {
                     // A found line with exactly one language takes this entry's row in the other
                     // language, so both languages share one list line; otherwise the entry gets
                     // its own line.
-                    ListLine fndline = (ListLine)listSamples.Items[flstind];
-                    if (fndline.csrow >= 0 && fndline.vbrow < 0 && ll.vbrow >= 0)
-                        fndline.vbrow = ll.vbrow;
+                    ListLine foundLine = (ListLine)listSamples.Items[foundIndex];
+                    if (foundLine.csrow >= 0 && foundLine.vbrow < 0 && listLine.vbrow >= 0)
+                        foundLine.vbrow = listLine.vbrow;
                     else
-                        if (fndline.csrow < 0 && fndline.vbrow >= 0 && ll.csrow >= 0)
-                            fndline.csrow = ll.csrow;
+                        if (foundLine.csrow < 0 && foundLine.vbrow >= 0 && listLine.csrow >= 0)
+                            foundLine.csrow = listLine.csrow;
                         else
-                            listSamples.Items.Add(ll);
+                            listSamples.Items.Add(listLine);
                 }
                 else
-                    listSamples.Items.Add(ll);
+                    listSamples.Items.Add(listLine);
 
-                SizeF SF;
-                SF = gMeasure.MeasureString(ll.text, listSamples.Font);
-                if (maxlistWidth < SF.Width)
-                    maxlistWidth = (int)SF.Width;
+                SizeF size;
+                size = gMeasure.MeasureString(listLine.text, listSamples.Font);
+                if (maxlistWidth < size.Width)
+                    maxlistWidth = (int)size.Width;
                 // Measured once; the "(C#)" width plus 5 serves as the column width for both tags.
                 if (cslistWidth < 0)
                 {
-                    SF = gMeasure.MeasureString("(C#)", listSamples.Font);
-                    cslistWidth = (int)SF.Width + 5;
+                    size = gMeasure.MeasureString("(C#)", listSamples.Font);
+                    cslistWidth = (int)size.Width + 5;
                 }
             }
             else
@@ -529,27 +529,27 @@ namespace SampleExplorer
             Rectangle rc = listSamples.GetItemRectangle(listSamples.SelectedIndex);
             if (!rc.Contains(lastPointValue)) return;
 
-            ListLine ll = (ListLine)listSamples.SelectedItem;
-            int rowind = -1;
-            if (ll.csrow >= 0 && ll.vbrow >= 0)
+            ListLine line = (ListLine)listSamples.SelectedItem;
+            int row = -1;
+            if (line.csrow >= 0 && line.vbrow >= 0)
             {
                 // The C# tag is drawn at maxlistWidth and the VB tag one cslistWidth to its right,
                 // so a click left of the VB tag picks the C# row.
                 if (lastPointValue.X < maxlistWidth + cslistWidth)
-                    rowind = ll.csrow;
+                    row = line.csrow;
                 else
-                    rowind = ll.vbrow;
+                    row = line.vbrow;
             }
             else
-                if (ll.csrow >= 0)
-                    rowind = ll.csrow;
+                if (line.csrow >= 0)
+                    row = line.csrow;
                 else
-                    if (ll.vbrow >= 0)
-                        rowind = ll.vbrow;
+                    if (line.vbrow >= 0)
+                        row = line.vbrow;
 
-            if (rowind >= 0)
+            if (row >= 0)
             {
-                string controlname = rowind.ToString() + "readme";
+                string controlname = row.ToString() + "readme";
                 layoutPanel.ScrollControlIntoView(layoutPanel.Controls[controlname]);
             }
         }
@@ -564,12 +564,12 @@ namespace SampleExplorer
             // An empty list can still raise DrawItem with an index of -1.
             if (listSamples.Items.Count < 1) return;
             Graphics g = e.Graphics;
-            ListLine ll = (ListLine)listSamples.Items[e.Index];
+            ListLine line = (ListLine)listSamples.Items[e.Index];
 
-            g.DrawString(ll.text, listSamples.Font, Brushes.Black, e.Bounds);
-            if (ll.csrow >= 0)
+            g.DrawString(line.text, listSamples.Font, Brushes.Black, e.Bounds);
+            if (line.csrow >= 0)
                 g.DrawString("(C#)", listSamples.Font, Brushes.Blue, maxlistWidth, e.Bounds.Y);
-            if (ll.vbrow >= 0)
+            if (line.vbrow >= 0)
                 g.DrawString("(VB)", listSamples.Font, Brushes.Blue, maxlistWidth + cslistWidth, e.Bounds.Y);
         }
 
@@ -581,10 +581,10 @@ namespace SampleExplorer
             const int SB_TOP = 6;
             const int SB_BOTTOM = 7;
 
-            int scrolllpos;
+            int scrollpos;
             int scrollmsg;
 
-            scrolllpos = 0;
+            scrollpos = 0;
             // KeyPreview is set, so these keys scroll the panel even while the list has focus.
             if (e.KeyCode == Keys.Prior)
                 scrollmsg = SB_PAGEUP;
@@ -599,7 +599,7 @@ namespace SampleExplorer
                             scrollmsg = SB_BOTTOM;
                         else
                             return;
-            layoutPanel.SendMessage(WM_VSCROLL, scrollmsg, scrolllpos);
+            layoutPanel.SendMessage(WM_VSCROLL, scrollmsg, scrollpos);
         }
 
         public delegate void PrepDevenvHandler(string arg, string vsRev);
@@ -631,21 +631,21 @@ namespace SampleExplorer
             {
                 if (PrepDevenv != null)
                 {
-                    string etrgt = null;
+                    string vsRev = null;
                     // With both 7.0 and 7.1 set, "70" is passed on.
                     if (_vs70)
-                        etrgt = "70";
+                        vsRev = "70";
                     else
                         if (_vs71)
-                            etrgt = "71";
+                            vsRev = "71";
                         else
                             if (_vs80)
-                                etrgt = "80";
+                                vsRev = "80";
                             else
                                 if (_vs90)
-                                    etrgt = "90";
-                    if (etrgt != null)
-                        PrepDevenv(arg, etrgt);
+                                    vsRev = "90";
+                    if (vsRev != null)
+                        PrepDevenv(arg, vsRev);
                 }
             }
 
