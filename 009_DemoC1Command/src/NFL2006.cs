@@ -129,17 +129,17 @@ namespace Demo.C1Command
 				switch (e.Column.DataField)
 				{
 					case "week":
-						short w = Convert.ToInt16(e.Value);
-						e.Value = w.ToString();
+						short week = Convert.ToInt16(e.Value);
+						e.Value = week.ToString();
 						break;
 
 					case "date":
 						// Stored dates are parsed with the US culture. The display format runs in
 						// the current culture, so day and month names follow the user's locale.
-						DateTime d = Convert.ToDateTime(e.Value, usInfo);
+						DateTime date = Convert.ToDateTime(e.Value, usInfo);
 						// "%d" marks a single-character custom format, giving the day without a
 						// leading zero.
-						e.Value = String.Format("{0:dddd, MMMM %d}", d);
+						e.Value = String.Format("{0:dddd, MMMM %d}", date);
 						break;
 
 					case "home":
@@ -211,7 +211,7 @@ namespace Demo.C1Command
 			}
 			else if (page == 1)
 			{
-				C1.Win.C1TrueDBGrid.SplitCollection sc = c1TrueDBGrid1.Splits;
+				C1.Win.C1TrueDBGrid.SplitCollection splits = c1TrueDBGrid1.Splits;
 
 				// toggle the splitter
 				switch (link)
@@ -219,7 +219,7 @@ namespace Demo.C1Command
 					case 0:
 						// The link toggles between a single split and two. It always removes or
 						// inserts at index 1, so split 0 stays in place.
-						if (sc.Count > 1)
+						if (splits.Count > 1)
 						{
 							c1TrueDBGrid1.RemoveVerticalSplit(1);
 						}
@@ -233,10 +233,10 @@ namespace Demo.C1Command
 					case 1:
 						// Rows.Count is read on every pass because collapsing changes which rows
 						// the split holds. Group rows are every row type other than DataRow.
-						for (int i = 0; i < sc[0].Rows.Count; i++)
+						for (int i = 0; i < splits[0].Rows.Count; i++)
 						{
 							// only group rows are collapsed
-							if (sc[0].Rows[i].RowType != C1.Win.C1TrueDBGrid.RowTypeEnum.DataRow)
+							if (splits[0].Rows[i].RowType != C1.Win.C1TrueDBGrid.RowTypeEnum.DataRow)
 							{
 								c1TrueDBGrid1.CollapseGroupRow(i);
 							}
@@ -245,10 +245,10 @@ namespace Demo.C1Command
 
                         // expand all
 					case 2:
-						for (int i = 0; i < sc[0].Rows.Count; i++)
+						for (int i = 0; i < splits[0].Rows.Count; i++)
 						{
 							// only group rows are expanded
-							if (sc[0].Rows[i].RowType != C1.Win.C1TrueDBGrid.RowTypeEnum.DataRow)
+							if (splits[0].Rows[i].RowType != C1.Win.C1TrueDBGrid.RowTypeEnum.DataRow)
 							{
 								c1TrueDBGrid1.ExpandGroupRow(i);
 							}

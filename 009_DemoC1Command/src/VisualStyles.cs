@@ -145,15 +145,15 @@ namespace Demo.C1Command
         /// </summary>
         private void LoadVisualStyles(Type t)
         {
-            C1.Win.C1Command.C1TopicLinkCollection vsl = c1TopicBar1.Pages[1].Links;
+            C1.Win.C1Command.C1TopicLinkCollection styleLinks = c1TopicBar1.Pages[1].Links;
             // Clearing discards the old family's links, so linkStyle is reset to avoid pointing at
             // a removed link.
-            vsl.Clear();
+            styleLinks.Clear();
             linkStyle = null;
 
             //add visual styles to Visual Styles page
-            System.Reflection.FieldInfo[] fi = t.GetFields();
-            foreach (System.Reflection.FieldInfo f in fi)
+            System.Reflection.FieldInfo[] fields = t.GetFields();
+            foreach (System.Reflection.FieldInfo f in fields)
             {
                 // For an enum, GetFields also returns the instance field that holds the underlying
                 // value. It is marked special-name and is skipped. "Custom" is left out as well,
@@ -162,16 +162,16 @@ namespace Demo.C1Command
                 {
                     C1.Win.C1Command.C1TopicLink link = new C1.Win.C1Command.C1TopicLink(f.Name);
                     link.ImageIndex = 0;
-                    vsl.Add(link);
+                    styleLinks.Add(link);
                 }
             }
 
             //check first visual style
-            if (vsl.Count > 0)
+            if (styleLinks.Count > 0)
             {
                 // The first member in GetFields order becomes the initial style. It is applied to
                 // the whole form, not just the shown panel.
-                linkStyle = vsl[0];
+                linkStyle = styleLinks[0];
                 SetVisualStyle(this, linkStyle.Text);
                 CheckLink(linkStyle, true);
             }
